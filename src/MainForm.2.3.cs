@@ -1,0 +1,199 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+
+public partial class MainForm : Form
+{
+	private void LoadCwsClick(object sender, EventArgs e)
+	{
+		cwsOpenDialog.InitialDirectory = appDataPath + "\\TireTools\\CWS";
+		if (cwsOpenDialog.ShowDialog() == DialogResult.OK)
+		{
+			string path = cwsOpenDialog.FileName;
+			try
+			{
+				Stream input = File.Open(path, FileMode.Open, FileAccess.Read);
+				BinaryReader binaryReader = new BinaryReader(input);
+				// The layout is one Int32 for the rim size followed by six Singles, in the Bravo
+				// to Golf box order. A file shorter than 28 bytes raises EndOfStreamException,
+				// which is an IOException, so the fields read before it keep their new values.
+				int num = binaryReader.ReadInt32();
+				// The value must lie within the track bar's Minimum and Maximum, or the setter
+				// throws.
+				rimSizeTrack.Value = num;
+				rimSizeTrack.Refresh();
+				float num2 = binaryReader.ReadSingle();
+				// ToString uses the current culture, so the decimal separator depends on the
+				// system settings.
+				textBoxBravo.Text = num2.ToString();
+				textBoxBravo.Refresh();
+				float num3 = binaryReader.ReadSingle();
+				textBoxCharlie.Text = num3.ToString();
+				textBoxCharlie.Refresh();
+				float num4 = binaryReader.ReadSingle();
+				textBoxDelta.Text = num4.ToString();
+				textBoxDelta.Refresh();
+				float num5 = binaryReader.ReadSingle();
+				textBoxEcho.Text = num5.ToString();
+				textBoxEcho.Refresh();
+				float num6 = binaryReader.ReadSingle();
+				textBoxFoxtrot.Text = num6.ToString();
+				textBoxFoxtrot.Refresh();
+				float num7 = binaryReader.ReadSingle();
+				textBoxGolf.Text = num7.ToString();
+				textBoxGolf.Refresh();
+				binaryReader.Close();
+				input.Close();
+			}
+			catch (IOException)
+			{
+			}
+		}
+	}
+
+	private void SaveWheelsPosClick(object sender, EventArgs e)
+	{
+		saveDialogBravo.InitialDirectory = appDataPath + "\\TireTools\\WheelsPos";
+		if (saveDialogBravo.ShowDialog() == DialogResult.OK)
+		{
+			string filename = saveDialogBravo.FileName;
+			try
+			{
+				Stream output = File.Open(filename, FileMode.Create, FileAccess.Write);
+				BinaryWriter binaryWriter = new BinaryWriter(output);
+				// The layout is four Int32 values, 16 bytes in all. LoadWheelsPosClick reads them
+				// in the same Foxtrot, Echo, Hotel, Golf order.
+				binaryWriter.Write(trackBarFoxtrot.Value);
+				binaryWriter.Write(trackBarEcho.Value);
+				binaryWriter.Write(trackBarHotel.Value);
+				binaryWriter.Write(trackBarGolf.Value);
+				binaryWriter.Close();
+				output.Close();
+			}
+			catch (IOException)
+			{
+			}
+		}
+	}
+
+	private void LoadWheelsPosClick(object sender, EventArgs e)
+	{
+		openDialogBravo.InitialDirectory = appDataPath + "\\TireTools\\WheelsPos";
+		if (openDialogBravo.ShowDialog() == DialogResult.OK)
+		{
+			string path = openDialogBravo.FileName;
+			try
+			{
+				Stream input = File.Open(path, FileMode.Open, FileAccess.Read);
+				BinaryReader binaryReader = new BinaryReader(input);
+				// If the file is truncated, the track bars already set keep their loaded values.
+				int num = binaryReader.ReadInt32();
+				trackBarFoxtrot.Value = num;
+				trackBarFoxtrot.Refresh();
+				int num2 = binaryReader.ReadInt32();
+				trackBarEcho.Value = num2;
+				trackBarEcho.Refresh();
+				int num3 = binaryReader.ReadInt32();
+				trackBarHotel.Value = num3;
+				trackBarHotel.Refresh();
+				int num4 = binaryReader.ReadInt32();
+				trackBarGolf.Value = num4;
+				trackBarGolf.Refresh();
+				binaryReader.Close();
+				input.Close();
+			}
+			catch (IOException)
+			{
+			}
+		}
+	}
+
+	private void EmptyHandlerOne(object sender, EventArgs e)
+	{
+	}
+
+	private void EmptyHandlerTwo(object sender, EventArgs e)
+	{
+	}
+
+	private void LoadRimsOneClick(object sender, EventArgs e)
+	{
+		BinaryReader binaryReader;
+		openDialogDelta.InitialDirectory = appDataPath + "\\TireTools\\Rims";
+		if (openDialogDelta.ShowDialog() == DialogResult.OK)
+		{
+			string path = openDialogDelta.FileName;
+			try
+			{
+				// Rim data is only read and written while a process named "LFS" is running;
+				// otherwise the click does nothing and gives no message.
+				if (Process.GetProcessesByName("LFS").Length != 0)
+				{
+					binaryReader = new BinaryReader(File.Open(path, FileMode.Open));
+					// The whole file is copied, and its byte count is passed as the write size, so
+					// the slot receives exactly the file's contents. Each rim button writes to its
+					// own slot (12, 13 or 14).
+					memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot12, (uint)binaryReader.BaseStream.Length, binaryReader.ReadBytes((int)binaryReader.BaseStream.Length));
+					binaryReader.Close();
+				}
+			}
+			catch (IOException)
+			{
+			}
+		}
+	}
+
+	private void LoadRimsTwoClick(object sender, EventArgs e)
+	{
+		BinaryReader binaryReader;
+		openDialogCharlie.InitialDirectory = appDataPath + "\\TireTools\\Rims";
+		if (openDialogCharlie.ShowDialog() == DialogResult.OK)
+		{
+			string path = openDialogCharlie.FileName;
+			try
+			{
+				if (Process.GetProcessesByName("LFS").Length != 0)
+				{
+					binaryReader = new BinaryReader(File.Open(path, FileMode.Open));
+					memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot13, (uint)binaryReader.BaseStream.Length, binaryReader.ReadBytes((int)binaryReader.BaseStream.Length));
+					binaryReader.Close();
+				}
+			}
+			catch (IOException)
+			{
+			}
+		}
+	}
+
+	private void LoadRimsThreeClick(object sender, EventArgs e)
+	{
+		BinaryReader binaryReader;
+		openDialogEcho.InitialDirectory = appDataPath + "\\TireTools\\Rims";
+		if (openDialogEcho.ShowDialog() == DialogResult.OK)
+		{
+			string path = openDialogEcho.FileName;
+			try
+			{
+				if (Process.GetProcessesByName("LFS").Length != 0)
+				{
+					binaryReader = new BinaryReader(File.Open(path, FileMode.Open));
+					memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot14, (uint)binaryReader.BaseStream.Length, binaryReader.ReadBytes((int)binaryReader.BaseStream.Length));
+					binaryReader.Close();
+				}
+			}
+			catch (IOException)
+			{
+			}
+		}
+	}
+
+	protected override void Dispose(bool disposing)
+	{
+		if (disposing && components != null)
+		{
+			components.Dispose();
+		}
+		base.Dispose(disposing);
+	}
+}

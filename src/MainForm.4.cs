@@ -1,0 +1,270 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+
+public partial class MainForm : Form
+{
+	private void ToggleCheckBox(CheckBox checkBox)
+	{
+		checkBox.Checked = !checkBox.Checked;
+	}
+
+	private void pickColorOne_Click(object sender, EventArgs e)
+	{
+		if (colorDialogOne.ShowDialog() == DialogResult.OK)
+		{
+			isRunning = true;
+		}
+	}
+
+	private void pickColorSeven_Click(object sender, EventArgs e)
+	{
+		if (colorDialogSeven.ShowDialog() == DialogResult.OK)
+		{
+			isReady = true;
+		}
+	}
+
+	private void pickColorTwo_Click(object sender, EventArgs e)
+	{
+		if (colorDialogTwo.ShowDialog() == DialogResult.OK)
+		{
+			isEnabled = true;
+		}
+	}
+
+	private void handlerOne_Click(object sender, EventArgs e)
+	{
+	}
+
+	private void pickColorSix_Click(object sender, EventArgs e)
+	{
+		if (colorDialogSix.ShowDialog() == DialogResult.OK)
+		{
+			isHidden = true;
+		}
+	}
+
+	public static void ShowAboutBox()
+	{
+		Application.Run(new AboutBox());
+	}
+
+	private void aboutButton_Click(object sender, EventArgs e)
+	{
+		// Application.Run gives the about box its own message loop on this new thread, so the main
+		// form keeps handling input while it is open.
+		new Thread(new ThreadStart(ShowAboutBox)).Start();
+	}
+
+	private void applyColorPicker_Click(object sender, EventArgs e)
+	{
+		byte[] colorBytes = null;
+		// Only the first process named LFS is used. With none running, nothing is written and the
+		// button colour is left unchanged.
+		Process[] processes = Process.GetProcessesByName("LFS");
+		if (processes.Length > 0)
+		{
+			memoryHelper.TargetProcess = processes[0];
+			memoryHelper.OpenProcess();
+			if (isVisible)
+			{
+				buttonIndia.BackColor = ColorPicker.Color;
+				System.Drawing.Color color = ColorPicker.Color;
+				// The colour goes out as three bytes in R, G, B order, which matches the 3-byte
+				// write. The alpha channel is dropped.
+				colorBytes = new byte[]
+				{
+					color.R,
+					color.G,
+					color.B
+				};
+			}
+			memoryHelper.WriteBytes((IntPtr)ConstantHolder.LookupValues.Slot02, 3U, colorBytes);
+		}
+	}
+
+	private void applyColorThree_Click(object sender, EventArgs e)
+	{
+		byte[] colorBytes = null;
+		Process[] processes = Process.GetProcessesByName("LFS");
+		if (processes.Length > 0)
+		{
+			memoryHelper.TargetProcess = processes[0];
+			memoryHelper.OpenProcess();
+			if (isChanged)
+			{
+				buttonHotel.BackColor = colorDialogThree.Color;
+				Color color = colorDialogThree.Color;
+				colorBytes = new byte[]
+				{
+					color.R,
+					color.G,
+					color.B
+				};
+			}
+			memoryHelper.WriteBytes((IntPtr)ConstantHolder.LookupValues.Slot02, 3U, colorBytes);
+		}
+	}
+
+	private void applyColorFour_Click(object sender, EventArgs e)
+	{
+		byte[] colorBytes = null;
+		Process[] processes = Process.GetProcessesByName("LFS");
+		if (processes.Length > 0)
+		{
+			memoryHelper.TargetProcess = processes[0];
+			memoryHelper.OpenProcess();
+			if (isSet)
+			{
+				buttonGolf.BackColor = colorDialogFour.Color;
+				Color color = colorDialogFour.Color;
+				colorBytes = new byte[]
+				{
+					color.R,
+					color.G,
+					color.B
+				};
+			}
+			memoryHelper.WriteBytes((IntPtr)ConstantHolder.LookupValues.Slot02, 3U, colorBytes);
+		}
+	}
+
+	private void applyColorFive_Click(object sender, EventArgs e)
+	{
+		byte[] colorBytes = null;
+		Process[] processes = Process.GetProcessesByName("LFS");
+		if (processes.Length > 0)
+		{
+			memoryHelper.TargetProcess = processes[0];
+			memoryHelper.OpenProcess();
+			if (isArmed)
+			{
+				buttonFoxtrot.BackColor = colorDialogFive.Color;
+				Color color = colorDialogFive.Color;
+				colorBytes = new byte[]
+				{
+					color.R,
+					color.G,
+					color.B
+				};
+			}
+			memoryHelper.WriteBytes((IntPtr)ConstantHolder.LookupValues.Slot02, 3U, colorBytes);
+		}
+	}
+
+	private void pickColorPicker_Click(object sender, EventArgs e)
+	{
+		// The flag is set only on OK, so cancelling the dialog keeps any earlier choice.
+		if (ColorPicker.ShowDialog() == DialogResult.OK)
+		{
+			isVisible = true;
+		}
+	}
+
+	private void pickColorThree_Click(object sender, EventArgs e)
+	{
+		if (colorDialogThree.ShowDialog() == DialogResult.OK)
+		{
+			isChanged = true;
+		}
+	}
+
+	private void pickColorFour_Click(object sender, EventArgs e)
+	{
+		if (colorDialogFour.ShowDialog() == DialogResult.OK)
+		{
+			isSet = true;
+		}
+	}
+
+	private void pickColorFive_Click(object sender, EventArgs e)
+	{
+		if (colorDialogFive.ShowDialog() == DialogResult.OK)
+		{
+			isArmed = true;
+		}
+	}
+
+	private void pickColorEight_Click(object sender, EventArgs e)
+	{
+		if (colorDialogEight.ShowDialog() == DialogResult.OK)
+		{
+			isLocked = true;
+		}
+	}
+
+	private void pickColorNine_Click(object sender, EventArgs e)
+	{
+		if (colorDialogNine.ShowDialog() == DialogResult.OK)
+		{
+			isActive = true;
+		}
+	}
+
+	private void handlerTwo_Click(object sender, EventArgs e)
+	{
+	}
+
+	private void handlerThree_Click(object sender, EventArgs e)
+	{
+	}
+
+	private void handlerFour_Click(object sender, EventArgs e)
+	{
+	}
+
+	private void handlerFive_Click(object sender, EventArgs e)
+	{
+	}
+
+	private void exportButton_Click(object sender, EventArgs e)
+	{
+		saveDialogAlpha.InitialDirectory = string.Concat(appDataPath, "\\TireTools\\CWS");
+		// The default name is built from the six size boxes, so 205, 55, 16, 225, 45 and 17 give
+		// "F_205^55R16-R_225^45R17".
+		saveDialogAlpha.FileName = string.Concat(new string[]
+		{
+			"F_",
+			textBoxBravo.Text,
+			"^",
+			textBoxCharlie.Text,
+			"R",
+			textBoxDelta.Text,
+			"-R_",
+			textBoxEcho.Text,
+			"^",
+			textBoxFoxtrot.Text,
+			"R",
+			textBoxGolf.Text
+		});
+		if (saveDialogAlpha.ShowDialog() == DialogResult.OK)
+		{
+			string fileName = saveDialogAlpha.FileName;
+			try
+			{
+				FileStream fileStream = new FileStream(fileName, FileMode.Create, FileAccess.Write);
+				// The file is 28 bytes: one Int32 rim size, then six floats in the same order as
+				// the file name, little-endian as BinaryWriter always writes.
+				BinaryWriter binaryWriter = new BinaryWriter(fileStream);
+				binaryWriter.Write(Convert.ToInt32(rimSizeTrack.Value));
+				binaryWriter.Write(Convert.ToSingle(textBoxBravo.Text));
+				binaryWriter.Write(Convert.ToSingle(textBoxCharlie.Text));
+				binaryWriter.Write(Convert.ToSingle(textBoxDelta.Text));
+				binaryWriter.Write(Convert.ToSingle(textBoxEcho.Text));
+				binaryWriter.Write(Convert.ToSingle(textBoxFoxtrot.Text));
+				binaryWriter.Write(Convert.ToSingle(textBoxGolf.Text));
+				// Closing the writer also closes fileStream, so the second Close has nothing left
+				// to do.
+				binaryWriter.Close();
+				fileStream.Close();
+			}
+			catch (IOException)
+			{
+			}
+		}
+	}
+}
