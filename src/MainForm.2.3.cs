@@ -187,13 +187,4 @@ public partial class MainForm : Form
 			}
 		}
 	}
-
-	protected override void Dispose(bool disposing)
-	{
-		if (disposing && components != null)
-		{
-			components.Dispose();
-		}
-		base.Dispose(disposing);
-	}
 }

@@ -24,12 +24,12 @@ public partial class MainForm : System.Windows.Forms.Form
 	
 	private void OnLoadSettingsClicked(object sender, System.EventArgs e)
 	{
-        OpenFileDialogOne.InitialDirectory = Title + "\\TireTools\\CWS";
+        cwsOpenDialog.InitialDirectory = appDataPath + "\\TireTools\\CWS";
 		// This runs at most once. The break leaves after a single dialog, and Cancel skips
 		// loading.
-		while (OpenFileDialogOne.ShowDialog() == DialogResult.OK)
+		while (cwsOpenDialog.ShowDialog() == DialogResult.OK)
 		{
-			string FileAddress = OpenFileDialogOne.FileName;
+			string FileAddress = cwsOpenDialog.FileName;
 			// A file that ends early throws EndOfStreamException, which is an IOException, so
 			// loading stops silently and the fields already read keep their new values.
 			try
@@ -39,28 +39,28 @@ public partial class MainForm : System.Windows.Forms.Form
 				FileStream fs = new FileStream(FileAddress, FileMode.Open, FileAccess.Read);
 				BinaryReader br = new BinaryReader(fs);
                 int CG = br.ReadInt32();
-                LeadTrackBar.Value = CG;
-                LeadTrackBar.Refresh();
+                rimSizeTrack.Value = CG;
+                rimSizeTrack.Refresh();
 				float SPr = br.ReadSingle();
                 // ToString uses the current culture, so the decimal separator depends on the
                 // machine.
-                TextBoxTwo.Text = SPr.ToString();
-                TextBoxTwo.Refresh();
+                textBoxBravo.Text = SPr.ToString();
+                textBoxBravo.Refresh();
 				float DCh =  br.ReadSingle();
-				TextBoxThree.Text = DCh.ToString();
-                TextBoxThree.Refresh();
+				textBoxCharlie.Text = DCh.ToString();
+                textBoxCharlie.Refresh();
 				float Str = br.ReadSingle();
-				TextBoxFour.Text = Str.ToString();
-                TextBoxFour.Refresh();
+				textBoxDelta.Text = Str.ToString();
+                textBoxDelta.Refresh();
 				float Rbr = br.ReadSingle();
-				TextBoxFive.Text = Rbr.ToString();
-                TextBoxFive.Refresh();
+				textBoxEcho.Text = Rbr.ToString();
+                textBoxEcho.Refresh();
 				float Cap = br.ReadSingle();
-				TextBoxSix.Text = Cap.ToString();
-                TextBoxSix.Refresh();
+				textBoxFoxtrot.Text = Cap.ToString();
+                textBoxFoxtrot.Refresh();
 				float MSteer = br.ReadSingle();
-				TextBoxSeven.Text = MSteer.ToString();
-				TextBoxSeven.Refresh();
+				textBoxGolf.Text = MSteer.ToString();
+				textBoxGolf.Refresh();
 
 				br.Close();
 				fs.Close();
@@ -75,20 +75,20 @@ public partial class MainForm : System.Windows.Forms.Form
 
 	private void btnSaveAsPRD_Click(object sender, EventArgs e)
 	{
-        SaveFileDialogTwo.InitialDirectory = Title + "\\TireTools\\WheelsPos";
-		while (SaveFileDialogTwo.ShowDialog() == DialogResult.OK)
+        saveDialogBravo.InitialDirectory = appDataPath + "\\TireTools\\WheelsPos";
+		while (saveDialogBravo.ShowDialog() == DialogResult.OK)
 		{
-			string FileAddress = SaveFileDialogTwo.FileName;
+			string FileAddress = saveDialogBravo.FileName;
 			try
 			{
 				// Create overwrites an existing file. Four Int32 values, 16 bytes, are written in
 				// the order OnLoadWheelsPosClicked reads them.
 				FileStream fs = new FileStream(FileAddress, FileMode.Create, FileAccess.Write);
 				BinaryWriter bw = new BinaryWriter(fs);
-				bw.Write(FirstTrackBar.Value);
-				bw.Write(SecondTrackBar.Value);
-                bw.Write(ThirdTrackBar.Value);
-				bw.Write(FourthTrackBar.Value);
+				bw.Write(trackBarFoxtrot.Value);
+				bw.Write(trackBarEcho.Value);
+                bw.Write(trackBarHotel.Value);
+				bw.Write(trackBarGolf.Value);
 
 				bw.Close();
 				fs.Close();
@@ -102,22 +102,22 @@ public partial class MainForm : System.Windows.Forms.Form
 
 	private void OnLoadWheelsPosClicked(object sender, EventArgs e)
 	{
-        OpenFileDialogTwo.InitialDirectory = Title + "\\TireTools\\WheelsPos";
-		while (OpenFileDialogTwo.ShowDialog() == DialogResult.OK)
+        openDialogBravo.InitialDirectory = appDataPath + "\\TireTools\\WheelsPos";
+		while (openDialogBravo.ShowDialog() == DialogResult.OK)
 		{
-			string FileAddress = OpenFileDialogTwo.FileName;
+			string FileAddress = openDialogBravo.FileName;
 			try
 			{
 				FileStream fs = new FileStream(FileAddress, FileMode.Open, FileAccess.Read);
 				BinaryReader br = new BinaryReader(fs);
-				FirstTrackBar.Value = br.ReadInt32();
-                FirstTrackBar.Refresh();
-				SecondTrackBar.Value = br.ReadInt32();
-                SecondTrackBar.Refresh();
-				ThirdTrackBar.Value = br.ReadInt32();
-				ThirdTrackBar.Refresh();
-				FourthTrackBar.Value = br.ReadInt32();
-				FourthTrackBar.Refresh();
+				trackBarFoxtrot.Value = br.ReadInt32();
+                trackBarFoxtrot.Refresh();
+				trackBarEcho.Value = br.ReadInt32();
+                trackBarEcho.Refresh();
+				trackBarHotel.Value = br.ReadInt32();
+				trackBarHotel.Refresh();
+				trackBarGolf.Value = br.ReadInt32();
+				trackBarGolf.Refresh();
 
 				br.Close();
 				fs.Close();

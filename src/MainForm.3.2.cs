@@ -131,15 +131,15 @@ public partial class MainForm : Form
 		this.colorDialogSeven.AnyColor = true;
 
 		this.timerOne.Interval = 1;
-		this.timerOne.Tick += new EventHandler(this.TimerOneTick);
+		this.timerOne.Tick += new EventHandler(this.RunCalibrationSequence);
 		this.timerTwo.Interval = 1;
-		this.timerTwo.Tick += new EventHandler(this.TimerTwoTick);
+		this.timerTwo.Tick += new EventHandler(this.applyColorPicker_Click);
 		this.timerThree.Interval = 1;
-		this.timerThree.Tick += new EventHandler(this.TimerThreeTick);
+		this.timerThree.Tick += new EventHandler(this.applyColorThree_Click);
 		this.timerFour.Interval = 1;
-		this.timerFour.Tick += new EventHandler(this.TimerFourTick);
+		this.timerFour.Tick += new EventHandler(this.applyColorFour_Click);
 		this.timerFive.Interval = 1;
-		this.timerFive.Tick += new EventHandler(this.TimerFiveTick);
+		this.timerFive.Tick += new EventHandler(this.applyColorFive_Click);
 		this.MainTimer.Interval = 2;
 		this.MainTimer.Enabled = true;
 		this.MainTimer.Tick += new EventHandler(this.MainTimerTick);
@@ -192,7 +192,7 @@ public partial class MainForm : Form
 		this.buttonBravo.Text = "Top";
 		this.buttonBravo.TextAlign = (ContentAlignment)Module1.bb<int>(2352324029u ^ rotator.jc(4, 2011112488u));
 		this.buttonBravo.UseVisualStyleBackColor = true;
-		this.buttonBravo.Click += new EventHandler(this.FrontTopClick);
+		this.buttonBravo.Click += new EventHandler(this.pickColorOne_Click);
 
 		this.buttonJuliet.FlatStyle = FlatStyle.Flat;
 		this.buttonJuliet.Location = new Point(Module1.bb<int>(2525428363u ^ rotator.jc(10, 248602445u)), Module1.bb<int>(2609353168u ^ rotator.jc(1, 1987729970u)));
@@ -202,7 +202,7 @@ public partial class MainForm : Form
 		this.buttonJuliet.Text = "Side";
 		this.buttonJuliet.TextAlign = (ContentAlignment)Module1.bb<int>(1949022136u ^ rotator.jc(8, 2989672948u));
 		this.buttonJuliet.UseVisualStyleBackColor = true;
-		this.buttonJuliet.Click += new EventHandler(this.FrontSideClick);
+		this.buttonJuliet.Click += new EventHandler(this.pickColorSix_Click);
 
 		this.groupBoxBravo.Controls.Add(this.buttonSierra);
 		this.groupBoxBravo.Controls.Add(this.buttonAlpha);
@@ -222,7 +222,7 @@ public partial class MainForm : Form
 		this.buttonSierra.Text = "Side";
 		this.buttonSierra.TextAlign = (ContentAlignment)Module1.az<int>(947809832u ^ rotator.jc(5, 2052140176u));
 		this.buttonSierra.UseVisualStyleBackColor = true;
-		this.buttonSierra.Click += new EventHandler(this.RearSideClick);
+		this.buttonSierra.Click += new EventHandler(this.pickColorEight_Click);
 
 		this.buttonAlpha.FlatStyle = FlatStyle.Flat;
 		this.buttonAlpha.Location = new Point(1, Module1.az<int>(2666825301u ^ rotator.jc(0, 4241092558u)));
@@ -232,7 +232,7 @@ public partial class MainForm : Form
 		this.buttonAlpha.Text = "Top";
 		this.buttonAlpha.TextAlign = (ContentAlignment)Module1.bd<int>(2937705973u ^ rotator.jc(0, 3636608482u));
 		this.buttonAlpha.UseVisualStyleBackColor = true;
-		this.buttonAlpha.Click += new EventHandler(this.RearTopClick);
+		this.buttonAlpha.Click += new EventHandler(this.pickColorTwo_Click);
 
 		this.groupBoxFoxtrot.Controls.Add(this.labelDelta);
 		this.groupBoxFoxtrot.Controls.Add(this.labelCharlie);
@@ -294,7 +294,7 @@ public partial class MainForm : Form
 		this.buttonLima.TabIndex = Module1.bd<int>(2631827300u ^ rotator.jc(8, 2213349170u));
 		this.buttonLima.Text = "Save";
 		this.buttonLima.UseVisualStyleBackColor = true;
-		this.buttonLima.Click += new EventHandler(this.SaveCwsClick);
+		this.buttonLima.Click += new EventHandler(this.exportButton_Click);
 
 		this.textBoxBravo.BorderStyle = BorderStyle.FixedSingle;
 		this.textBoxBravo.Font = new Font("Microsoft Sans Serif", Module1.bc<float>(3370598499u ^ rotator.jc(4, 832907154u)));
@@ -658,7 +658,7 @@ public partial class MainForm : Form
 		this.buttonEcho.Text = "Tires Decals";
 		this.buttonEcho.TextAlign = (ContentAlignment)Module1.bc<int>(141340005u ^ rotator.jc(8, 567172965u));
 		this.buttonEcho.UseVisualStyleBackColor = true;
-		this.buttonEcho.Click += new EventHandler(this.TiresDecalsClick);
+		this.buttonEcho.Click += new EventHandler(this.pickColorNine_Click);
 
 		this.buttonDelta.FlatStyle = FlatStyle.Popup;
 		this.buttonDelta.Location = new Point(Module1.bb<int>(3069204026u ^ rotator.jc(10, 3104075442u)), Module1.bc<int>(125543541u ^ rotator.jc(2, 3642498330u)));
@@ -667,7 +667,7 @@ public partial class MainForm : Form
 		this.buttonDelta.TabIndex = 0;
 		this.buttonDelta.Text = "INFO";
 		this.buttonDelta.UseVisualStyleBackColor = true;
-		this.buttonDelta.Click += new EventHandler(this.InfoClick);
+		this.buttonDelta.Click += new EventHandler(this.aboutButton_Click);
 
 		this.labelAlpha.AutoSize = true;
 		this.labelAlpha.Location = new Point(7, Module1.bd<int>(824894516u ^ rotator.jc(5, 2995733756u)));
@@ -708,7 +708,7 @@ public partial class MainForm : Form
 		this.buttonTango.Text = "Smoke";
 		this.buttonTango.TextAlign = (ContentAlignment)Module1.az<int>(548887935u ^ rotator.jc(2, 3979734685u));
 		this.buttonTango.UseVisualStyleBackColor = true;
-		this.buttonTango.Click += new EventHandler(this.SmokeClick);
+		this.buttonTango.Click += new EventHandler(this.pickColorSeven_Click);
 
 		this.checkBoxCharlie.AutoSize = true;
 		this.checkBoxCharlie.Location = new Point(Module1.bc<int>(840835811u ^ rotator.jc(6, 562541524u)), Module1.ba<int>(3977676475u ^ rotator.jc(8, 4171676054u)));
@@ -725,7 +725,7 @@ public partial class MainForm : Form
 		this.buttonFoxtrot.TabIndex = Module1.az<int>(375635299u ^ rotator.jc(6, 4020523740u));
 		this.buttonFoxtrot.TextAlign = (ContentAlignment)Module1.ba<int>(2570098002u ^ rotator.jc(2, 602716586u));
 		this.buttonFoxtrot.UseVisualStyleBackColor = true;
-		this.buttonFoxtrot.Click += new EventHandler(this.ColorButtonThreeClick);
+		this.buttonFoxtrot.Click += new EventHandler(this.pickColorFive_Click);
 
 		this.buttonGolf.FlatStyle = FlatStyle.Flat;
 		this.buttonGolf.Location = new Point(Module1.bd<int>(799276809u ^ rotator.jc(9, 2795916474u)), Module1.ba<int>(3643703443u ^ rotator.jc(1, 2748805283u)));
@@ -734,7 +734,7 @@ public partial class MainForm : Form
 		this.buttonGolf.TabIndex = Module1.az<int>(19452446u ^ rotator.jc(0, 986936591u));
 		this.buttonGolf.TextAlign = (ContentAlignment)Module1.ba<int>(2240369672u ^ rotator.jc(5, 540070994u));
 		this.buttonGolf.UseVisualStyleBackColor = true;
-		this.buttonGolf.Click += new EventHandler(this.ColorButtonOneClick);
+		this.buttonGolf.Click += new EventHandler(this.pickColorFour_Click);
 
 		this.buttonHotel.FlatStyle = FlatStyle.Flat;
 		this.buttonHotel.Location = new Point(Module1.bd<int>(4174997270u ^ rotator.jc(1, 1170958725u)), Module1.az<int>(1754088938u ^ rotator.jc(1, 446489480u)));
@@ -743,7 +743,7 @@ public partial class MainForm : Form
 		this.buttonHotel.TabIndex = Module1.bb<int>(2022478845u ^ rotator.jc(1, 1368470806u));
 		this.buttonHotel.TextAlign = (ContentAlignment)Module1.bc<int>(2343521845u ^ rotator.jc(6, 4085117954u));
 		this.buttonHotel.UseVisualStyleBackColor = true;
-		this.buttonHotel.Click += new EventHandler(this.ColorButtonTwoClick);
+		this.buttonHotel.Click += new EventHandler(this.pickColorThree_Click);
 
 		this.buttonIndia.FlatStyle = FlatStyle.Flat;
 		this.buttonIndia.Location = new Point(Module1.bc<int>(2060887593u ^ rotator.jc(6, 725674897u)), Module1.az<int>(371190084u ^ rotator.jc(8, 2632828853u)));
@@ -752,7 +752,7 @@ public partial class MainForm : Form
 		this.buttonIndia.TabIndex = Module1.bd<int>(2156818255u ^ rotator.jc(10, 2623053237u));
 		this.buttonIndia.TextAlign = (ContentAlignment)Module1.ba<int>(2289231129u ^ rotator.jc(4, 2941166376u));
 		this.buttonIndia.UseVisualStyleBackColor = true;
-		this.buttonIndia.Click += new EventHandler(this.ColorButtonFourClick);
+		this.buttonIndia.Click += new EventHandler(this.pickColorPicker_Click);
 
 		this.AutoScaleDimensions = new SizeF(Module1.bc<float>(767944587u ^ rotator.jc(1, 187139254u)), Module1.bb<float>(2244933859u ^ rotator.jc(4, 760574325u)));
 		this.AutoScaleMode = AutoScaleMode.Font;
@@ -805,4 +805,98 @@ public partial class MainForm : Form
 		this.ResumeLayout(false);
 		this.PerformLayout();
 	}
+
+	private IContainer components;
+	private SaveFileDialog saveDialogAlpha;
+	private OpenFileDialog cwsOpenDialog;
+	private OpenFileDialog openDialogBravo;
+	private SaveFileDialog saveDialogBravo;
+	private OpenFileDialog openDialogCharlie;
+	private OpenFileDialog openDialogDelta;
+	private OpenFileDialog openDialogEcho;
+	private ColorDialog colorDialogOne;
+	private ColorDialog colorDialogTwo;
+	private ColorDialog colorDialogThree;
+	private ColorDialog colorDialogFour;
+	private ColorDialog colorDialogFive;
+	private ColorDialog colorDialogSix;
+	private ColorDialog colorDialogSeven;
+	private ColorDialog colorDialogEight;
+	private ColorDialog colorDialogNine;
+	private ColorDialog ColorPicker;
+	private Timer timerOne;
+	private Timer timerTwo;
+	private Timer timerThree;
+	private Timer timerFour;
+	private Timer timerFive;
+	private Timer MainTimer;
+	private ToolTip toolTipAlpha;
+	private ToolTip toolTipBravo;
+	private StatusStrip statusStrip;
+	private ToolStripStatusLabel statusLabelA;
+	private ToolStripStatusLabel statusLabelB;
+	private ToolStripStatusLabel statusLabelC;
+	private ToolStripStatusLabel statusLabelD;
+	private ToolStripStatusLabel statusLabelE;
+	private GroupBox groupBoxAlpha;
+	private GroupBox groupBoxBravo;
+	private GroupBox groupBoxFoxtrot;
+	private GroupBox groupBoxGolf;
+	private GroupBox groupBoxIndia;
+	private Button buttonAlpha;
+	private Button buttonBravo;
+	private Button buttonDelta;
+	private Button buttonEcho;
+	private Button buttonFoxtrot;
+	private Button buttonGolf;
+	private Button buttonHotel;
+	private Button buttonIndia;
+	private Button buttonJuliet;
+	private Button buttonLima;
+	private Button buttonMike;
+	private Button buttonNovember;
+	private Button buttonOscar;
+	private Button buttonPapa;
+	private Button buttonQuebec;
+	private Button buttonRomeo;
+	private Button buttonSierra;
+	private Button buttonTango;
+	private CheckBox checkBoxAlpha;
+	private CheckBox checkBoxBravo;
+	private CheckBox checkBoxCharlie;
+	private CheckBox checkBoxDelta;
+	private CheckBox checkBoxJuliet;
+	private CheckBox checkBoxLima;
+	private CheckBox checkBoxMike;
+	private TextBox textBoxAlpha;
+	private TextBox textBoxBravo;
+	private TextBox textBoxCharlie;
+	private TextBox textBoxDelta;
+	private TextBox textBoxEcho;
+	private TextBox textBoxFoxtrot;
+	private TextBox textBoxGolf;
+	private Label labelAlpha;
+	private Label labelBravo;
+	private Label labelCharlie;
+	private Label labelDelta;
+	private Label labelEcho;
+	private Label labelFoxtrot;
+	private Label labelGolf;
+	private Label labelHotel;
+	private Label labelIndia;
+	private Label labelJuliet;
+	private Label labelKilo;
+	private Label labelLima;
+	private Label labelMike;
+	private Label labelNovember;
+	private Label labelOscar;
+	private Label labelPapa;
+	private Label labelQuebec;
+	private Label labelRomeo;
+	private TrackBar rimSizeTrack;
+	private TrackBar trackBarCharlie;
+	private TrackBar trackBarEcho;
+	private TrackBar trackBarFoxtrot;
+	private TrackBar trackBarGolf;
+	private TrackBar trackBarHotel;
 }

@@ -15,16 +15,16 @@ public partial class MainForm : Form {
         Process[] LFS = Process.GetProcessesByName("LFS");
 
         if (LFS.Length != 0) {
-            memoryWriter.TargetProcess = LFS[0];
-            memoryWriter.Attach();
+            memoryHelper.TargetProcess = LFS[0];
+            memoryHelper.OpenProcess();
 
             // This flag is set only by MarkFourthDialogAccepted, which shows colorDialogFive.
-            if (soundEnabled) {
-                sampleButton.BackColor = colorDialogFive.Color;
+            if (isArmed) {
+                buttonFoxtrot.BackColor = colorDialogFive.Color;
                 Color SkinColor = colorDialogFive.Color;
-                // Three bytes in R, G, B order are written at SecondaryValue02.
+                // Three bytes in R, G, B order are written at Slot02.
                 ColorData = new Byte[] { SkinColor.R, SkinColor.G, SkinColor.B };
-                memoryWriter.WriteBytes((IntPtr)SecondaryValues.SecondaryValue02, 3u, ColorData);
+                memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot02, 3u, ColorData);
             }
         }
     }
@@ -33,40 +33,40 @@ public partial class MainForm : Form {
     /// Each flag is set only when its dialog returns OK. These handlers never clear it.
     /// </summary>
     private void MarkFirstDialogAccepted(object sender, EventArgs e) {
-        if (colorDialogEight.ShowDialog() == DialogResult.OK) {
-            invertedMode = true;
+        if (ColorPicker.ShowDialog() == DialogResult.OK) {
+            isVisible = true;
         }
     }
 
     private void MarkSecondDialogAccepted(object sender, EventArgs e) {
         if (colorDialogThree.ShowDialog() == DialogResult.OK) {
-            highlightEnabled = true;
+            isChanged = true;
         }
     }
 
     private void MarkThirdDialogAccepted(object sender, EventArgs e) {
         if (colorDialogFour.ShowDialog() == DialogResult.OK) {
-            thirdOptionEnabled = true;
+            isSet = true;
         }
     }
 
     private void MarkFourthDialogAccepted(object sender, EventArgs e) {
         if (colorDialogFive.ShowDialog() == DialogResult.OK) {
-            soundEnabled = true;
+            isArmed = true;
         }
     }
 
     private void MarkFifthDialogAccepted(object sender, EventArgs e) {
 
-        if (colorDialogNine.ShowDialog() == DialogResult.OK) {
-            useAlternateMode = true;
+        if (colorDialogEight.ShowDialog() == DialogResult.OK) {
+            isLocked = true;
         }
     }
 
     private void MarkSixthDialogAccepted(object sender, EventArgs e) {
 
-        if (colorDialogTen.ShowDialog() == DialogResult.OK) {
-            autoStartEnabled = true;
+        if (colorDialogNine.ShowDialog() == DialogResult.OK) {
+            isActive = true;
         }
     }
 
@@ -83,14 +83,14 @@ public partial class MainForm : Form {
     }
 
     private void SaveCwsSettings(object sender, EventArgs e) {
-        saveFileDialog.InitialDirectory = rimsFolder + "\\TireTools\\CWS";
+        saveDialogAlpha.InitialDirectory = appDataPath + "\\TireTools\\CWS";
 
-        if (saveFileDialog.ShowDialog() == DialogResult.OK) {
+        if (saveDialogAlpha.ShowDialog() == DialogResult.OK) {
             // The dialog's chosen name is replaced by one built from six fields. For example,
             // fields 1, 2, 3, 4, 5 and 6 give "F_1^2R3-R_4^5R6".
-            saveFileDialog.FileName = "F_" + pathTextBox.Text + "^" + nameTextBox.Text + "R" + valueTextBox.Text + "-R_" + keyTextBox.Text + "^" + hexTextBox.Text + "R" + filterTextBox.Text;
+            saveDialogAlpha.FileName = "F_" + textBoxBravo.Text + "^" + textBoxCharlie.Text + "R" + textBoxDelta.Text + "-R_" + textBoxEcho.Text + "^" + textBoxFoxtrot.Text + "R" + textBoxGolf.Text;
 
-            String Path = saveFileDialog.FileName;
+            String Path = saveDialogAlpha.FileName;
 
             try {
                 FileStream F = new FileStream(Path, FileMode.Create, FileAccess.Write);
@@ -98,15 +98,15 @@ public partial class MainForm : Form {
 
                 // The field order must match LoadCwsSettings: an int, six floats, an int, three
                 // bools and two floats. That makes 43 bytes.
-                W.Write(Convert.ToInt32(intensityTrackBar.Value));
+                W.Write(Convert.ToInt32(rimSizeTrack.Value));
                 // Text is parsed in the current culture. A FormatException is not an IOException,
                 // so it escapes this handler.
-                W.Write(Convert.ToSingle(pathTextBox.Text));
-                W.Write(Convert.ToSingle(nameTextBox.Text));
-                W.Write(Convert.ToSingle(valueTextBox.Text));
-                W.Write(Convert.ToSingle(keyTextBox.Text));
-                W.Write(Convert.ToSingle(hexTextBox.Text));
-                W.Write(Convert.ToSingle(filterTextBox.Text));
+                W.Write(Convert.ToSingle(textBoxBravo.Text));
+                W.Write(Convert.ToSingle(textBoxCharlie.Text));
+                W.Write(Convert.ToSingle(textBoxDelta.Text));
+                W.Write(Convert.ToSingle(textBoxEcho.Text));
+                W.Write(Convert.ToSingle(textBoxFoxtrot.Text));
+                W.Write(Convert.ToSingle(textBoxGolf.Text));
                 W.Write(Convert.ToInt32(contrastTrackBar.Value));
                 W.Write(modeThreeRadio.Checked);
                 W.Write(modeTwoRadio.Checked);
@@ -121,10 +121,10 @@ public partial class MainForm : Form {
     }
 
     private void LoadCwsSettings(object sender, EventArgs e) {
-        openFileDialog.InitialDirectory = rimsFolder + "\\TireTools\\CWS";
+        cwsOpenDialog.InitialDirectory = appDataPath + "\\TireTools\\CWS";
 
-        if (openFileDialog.ShowDialog() == DialogResult.OK) {
-            String Path = openFileDialog.FileName;
+        if (cwsOpenDialog.ShowDialog() == DialogResult.OK) {
+            String Path = cwsOpenDialog.FileName;
 
             try {
                 FileStream F = new FileStream(Path, FileMode.Open, FileAccess.Read);
@@ -134,21 +134,21 @@ public partial class MainForm : Form {
                 // ArgumentOutOfRangeException, which this catch does not handle. A short file
                 // raises EndOfStreamException, an IOException, which is caught, but any fields
                 // already read stay applied.
-                intensityTrackBar.Value = R.ReadInt32();
-                intensityTrackBar.Refresh();
+                rimSizeTrack.Value = R.ReadInt32();
+                rimSizeTrack.Refresh();
 
-                pathTextBox.Text = R.ReadSingle().ToString();
-                pathTextBox.Refresh();
-                nameTextBox.Text = R.ReadSingle().ToString();
-                nameTextBox.Refresh();
-                valueTextBox.Text = R.ReadSingle().ToString();
-                valueTextBox.Refresh();
-                keyTextBox.Text = R.ReadSingle().ToString();
-                keyTextBox.Refresh();
-                hexTextBox.Text = R.ReadSingle().ToString();
-                hexTextBox.Refresh();
-                filterTextBox.Text = R.ReadSingle().ToString();
-                filterTextBox.Refresh();
+                textBoxBravo.Text = R.ReadSingle().ToString();
+                textBoxBravo.Refresh();
+                textBoxCharlie.Text = R.ReadSingle().ToString();
+                textBoxCharlie.Refresh();
+                textBoxDelta.Text = R.ReadSingle().ToString();
+                textBoxDelta.Refresh();
+                textBoxEcho.Text = R.ReadSingle().ToString();
+                textBoxEcho.Refresh();
+                textBoxFoxtrot.Text = R.ReadSingle().ToString();
+                textBoxFoxtrot.Refresh();
+                textBoxGolf.Text = R.ReadSingle().ToString();
+                textBoxGolf.Refresh();
                 contrastTrackBar.Value = R.ReadInt32();
                 contrastTrackBar.Refresh();
 
@@ -170,10 +170,10 @@ public partial class MainForm : Form {
     }
 
     private void SaveWheelsPosition(object sender, EventArgs e) {
-        exportDialog.InitialDirectory = rimsFolder + "\\TireTools\\WheelsPos";
+        saveDialogBravo.InitialDirectory = appDataPath + "\\TireTools\\WheelsPos";
 
-        if (exportDialog.ShowDialog() == DialogResult.OK) {
-            String Path = exportDialog.FileName;
+        if (saveDialogBravo.ShowDialog() == DialogResult.OK) {
+            String Path = saveDialogBravo.FileName;
 
             try {
                 FileStream F = new FileStream(Path, FileMode.Create, FileAccess.Write);
@@ -181,10 +181,10 @@ public partial class MainForm : Form {
 
                 // Each value is written as a 4-byte int, so the file is 16 bytes, read back in the
                 // same order.
-                W.Write(offsetTrackBar.Value);
-                W.Write(sizeTrackBar.Value);
-                W.Write(rangeTrackBar.Value);
-                W.Write(thresholdTrackBar.Value);
+                W.Write(trackBarFoxtrot.Value);
+                W.Write(trackBarEcho.Value);
+                W.Write(trackBarHotel.Value);
+                W.Write(trackBarGolf.Value);
                 W.Close();
                 F.Close();
             }
@@ -194,25 +194,25 @@ public partial class MainForm : Form {
     }
 
     private void LoadWheelsPosition(object sender, EventArgs e) {
-        importDialog.InitialDirectory = rimsFolder + "\\TireTools\\WheelsPos";
+        openDialogBravo.InitialDirectory = appDataPath + "\\TireTools\\WheelsPos";
 
-        if (importDialog.ShowDialog() == DialogResult.OK)
+        if (openDialogBravo.ShowDialog() == DialogResult.OK)
         {
-            String Path = importDialog.FileName;
+            String Path = openDialogBravo.FileName;
 
             try
             {
                 FileStream F = new FileStream(Path, FileMode.Open, FileAccess.Read);
                 BinaryReader R = new BinaryReader(F);
 
-                offsetTrackBar.Value = R.ReadInt32();
-                offsetTrackBar.Refresh();
-                sizeTrackBar.Value = R.ReadInt32();
-                sizeTrackBar.Refresh();
-                rangeTrackBar.Value = R.ReadInt32();
-                rangeTrackBar.Refresh();
-                thresholdTrackBar.Value = R.ReadInt32();
-                thresholdTrackBar.Refresh();
+                trackBarFoxtrot.Value = R.ReadInt32();
+                trackBarFoxtrot.Refresh();
+                trackBarEcho.Value = R.ReadInt32();
+                trackBarEcho.Refresh();
+                trackBarHotel.Value = R.ReadInt32();
+                trackBarHotel.Refresh();
+                trackBarGolf.Value = R.ReadInt32();
+                trackBarGolf.Refresh();
                 R.Close();
                 F.Close();
             } catch (IOException) { }
@@ -228,20 +228,20 @@ public partial class MainForm : Form {
     }
 
     private void ApplyRimsFromFile(object sender, EventArgs e) {
-        presetOpenDialog.InitialDirectory = rimsFolder + "\\TireTools\\Rims";
+        openDialogDelta.InitialDirectory = appDataPath + "\\TireTools\\Rims";
 
-        if (presetOpenDialog.ShowDialog() == DialogResult.OK) {
-            String Path = presetOpenDialog.FileName;
+        if (openDialogDelta.ShowDialog() == DialogResult.OK) {
+            String Path = openDialogDelta.FileName;
 
             try {
                 if (Process.GetProcessesByName("LFS").Length != 0) {
                     BinaryReader rimFile = new BinaryReader(File.Open(Path, FileMode.Open));
 
-                    // The whole rim file is copied byte for byte to SecondaryValue12, with its
+                    // The whole rim file is copied byte for byte to Slot12, with its
                     // stream length as the size. This handler only checks that an LFS process
-                    // exists and does not attach, so it writes to whatever process memoryWriter
+                    // exists and does not attach, so it writes to whatever process memoryHelper
                     // was last attached to.
-                    memoryWriter.WriteBytes((IntPtr)SecondaryValues.SecondaryValue12, (uint)rimFile.BaseStream.Length, rimFile.ReadBytes((int)rimFile.BaseStream.Length));
+                    memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot12, (uint)rimFile.BaseStream.Length, rimFile.ReadBytes((int)rimFile.BaseStream.Length));
                     rimFile.Close();
                 }
             } catch (IOException) { }

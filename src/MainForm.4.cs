@@ -7,6 +7,60 @@ using System.Windows.Forms;
 
 public partial class MainForm : Form
 {
+	private string appDataPath;
+	private MemoryHelper memoryHelper = new MemoryHelper();
+	// Set once the matching colour dialog has returned OK; never cleared.
+	private bool isRunning, isReady, isEnabled, isHidden, isVisible, isChanged, isSet, isArmed, isLocked, isActive;
+	// RunCalibrationSequence counts its steps here; Form.Width would resize the window.
+	private new int Width;
+	// Used only by SaveCwsSettings and LoadCwsSettings (MainForm.3.cs), which this window does not wire.
+	private TrackBar contrastTrackBar;
+	private RadioButton modeOneRadio, modeTwoRadio, modeThreeRadio;
+	private TextBox sourceTextBox, targetTextBox;
+
+	public MainForm()
+	{
+		InitializeComponent();
+		appDataPath = Environment.CurrentDirectory;
+	}
+
+	private void CwsCheckedChanged(object sender, EventArgs e)
+	{
+		checkBoxMike.Text = checkBoxMike.Checked ? "ON" : "OFF";
+	}
+
+	private void MainTimerTick(object sender, EventArgs e)
+	{
+		checkBoxLima.Text = checkBoxLima.Checked ? "ON" : "OFF";
+		buttonPapa.Enabled = checkBoxLima.Checked;
+		buttonQuebec.Enabled = checkBoxLima.Checked;
+		buttonRomeo.Enabled = checkBoxLima.Checked;
+
+		trackBarFoxtrot.Enabled = checkBoxJuliet.Checked;
+		trackBarEcho.Enabled = checkBoxJuliet.Checked;
+		trackBarHotel.Enabled = checkBoxJuliet.Checked;
+		trackBarGolf.Enabled = checkBoxJuliet.Checked;
+		buttonNovember.Enabled = checkBoxJuliet.Checked;
+		buttonOscar.Enabled = checkBoxJuliet.Checked;
+		labelJuliet.Text = trackBarFoxtrot.Value.ToString();
+		labelKilo.Text = trackBarEcho.Value.ToString();
+		labelNovember.Text = trackBarHotel.Value.ToString();
+		labelOscar.Text = trackBarGolf.Value.ToString();
+
+		if (checkBoxCharlie.Checked)
+		{
+			timerOne.Start();
+		}
+		else
+		{
+			timerOne.Stop();
+			timerTwo.Stop();
+			timerThree.Stop();
+			timerFour.Stop();
+			timerFive.Stop();
+		}
+	}
+
 	private void ToggleCheckBox(CheckBox checkBox)
 	{
 		checkBox.Checked = !checkBox.Checked;
@@ -83,7 +137,7 @@ public partial class MainForm : Form
 					color.B
 				};
 			}
-			memoryHelper.WriteBytes((IntPtr)ConstantHolder.LookupValues.Slot02, 3U, colorBytes);
+			memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot02, 3U, colorBytes);
 		}
 	}
 
@@ -106,7 +160,7 @@ public partial class MainForm : Form
 					color.B
 				};
 			}
-			memoryHelper.WriteBytes((IntPtr)ConstantHolder.LookupValues.Slot02, 3U, colorBytes);
+			memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot02, 3U, colorBytes);
 		}
 	}
 
@@ -129,7 +183,7 @@ public partial class MainForm : Form
 					color.B
 				};
 			}
-			memoryHelper.WriteBytes((IntPtr)ConstantHolder.LookupValues.Slot02, 3U, colorBytes);
+			memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot02, 3U, colorBytes);
 		}
 	}
 
@@ -152,7 +206,7 @@ public partial class MainForm : Form
 					color.B
 				};
 			}
-			memoryHelper.WriteBytes((IntPtr)ConstantHolder.LookupValues.Slot02, 3U, colorBytes);
+			memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot02, 3U, colorBytes);
 		}
 	}
 

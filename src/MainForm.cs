@@ -18,25 +18,25 @@ public partial class MainForm : System.Windows.Forms.Form
     /// </summary>
     private void ConfirmFirstOption(object sender, System.EventArgs e)
     {
-        if (this.ColorDialogOne.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+        if (this.colorDialogOne.ShowDialog() == System.Windows.Forms.DialogResult.OK)
         {
-            this.OptionTwoEnabled = true;
+            this.isRunning = true;
         }
     }
 
     private void ConfirmSecondOption(object sender, System.EventArgs e)
     {
-        if (this.ColorDialogSeven.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+        if (this.colorDialogSeven.ShowDialog() == System.Windows.Forms.DialogResult.OK)
         {
-            this.OptionOneEnabled = true;
+            this.isReady = true;
         }
     }
 
     private void ConfirmThirdOption(object sender, System.EventArgs e)
     {
-        if (this.ColorDialogTwo.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+        if (this.colorDialogTwo.ShowDialog() == System.Windows.Forms.DialogResult.OK)
         {
-            this.OptionThreeEnabled = true;
+            this.isEnabled = true;
         }
     }
 
@@ -46,9 +46,9 @@ public partial class MainForm : System.Windows.Forms.Form
 
     private void ConfirmFourthOption(object sender, System.EventArgs e)
     {
-        if (this.ColorDialogSix.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+        if (this.colorDialogSix.ShowDialog() == System.Windows.Forms.DialogResult.OK)
         {
-            this.OptionFiveEnabled = true;
+            this.isHidden = true;
         }
     }
 
@@ -73,17 +73,17 @@ public partial class MainForm : System.Windows.Forms.Form
         Process[] processesByName = Process.GetProcessesByName("LFS");
         if (processesByName.Length != 0)
         {
-            this.Worker.TargetProcess = processesByName[0];
-            this.Worker.OpenProcess();
+            this.memoryHelper.TargetProcess = processesByName[0];
+            this.memoryHelper.OpenProcess();
             // This flag is set only by ConfirmFifthOption, after its dialog returns OK.
-            if (this.OptionSixEnabled)
+            if (this.isVisible)
             {
-                this.ButtonNine.BackColor = this.ColorDialogEight.Color;
-                Color color = this.ColorDialogEight.Color;
+                this.buttonIndia.BackColor = this.ColorPicker.Color;
+                Color color = this.ColorPicker.Color;
                 // Three bytes in R, G, B order, with alpha not written. For example, (255, 128, 0)
                 // goes out as FF 80 00.
                 byte[] data = new byte[] { color.R, color.G, color.B };
-                this.Worker.WriteMemory((IntPtr)ConstantTables.KeyTable.Key02, 3u, data);
+                this.memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot02, 3u, data);
             }
         }
     }
@@ -93,15 +93,15 @@ public partial class MainForm : System.Windows.Forms.Form
         Process[] processesByName = Process.GetProcessesByName("LFS");
         if (processesByName.Length != 0)
         {
-            this.Worker.TargetProcess = processesByName[0];
-            this.Worker.OpenProcess();
+            this.memoryHelper.TargetProcess = processesByName[0];
+            this.memoryHelper.OpenProcess();
             // This flag is set only by ConfirmSixthOption, after its dialog returns OK.
-            if (this.OptionSevenEnabled)
+            if (this.isChanged)
             {
-                this.ButtonEight.BackColor = this.ColorDialogThree.Color;
-                Color color = this.ColorDialogThree.Color;
+                this.buttonHotel.BackColor = this.colorDialogThree.Color;
+                Color color = this.colorDialogThree.Color;
                 byte[] data = new byte[] { color.R, color.G, color.B };
-                this.Worker.WriteMemory((IntPtr)ConstantTables.KeyTable.Key02, 3u, data);
+                this.memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot02, 3u, data);
             }
         }
     }
@@ -111,15 +111,15 @@ public partial class MainForm : System.Windows.Forms.Form
         Process[] processesByName = Process.GetProcessesByName("LFS");
         if (processesByName.Length != 0)
         {
-            this.Worker.TargetProcess = processesByName[0];
-            this.Worker.OpenProcess();
+            this.memoryHelper.TargetProcess = processesByName[0];
+            this.memoryHelper.OpenProcess();
             // This flag is set only by ConfirmSeventhOption, after its dialog returns OK.
-            if (this.OptionEightEnabled)
+            if (this.isSet)
             {
-                this.ButtonSeven.BackColor = this.ColorDialogFour.Color;
-                Color color = this.ColorDialogFour.Color;
+                this.buttonGolf.BackColor = this.colorDialogFour.Color;
+                Color color = this.colorDialogFour.Color;
                 byte[] data = new byte[] { color.R, color.G, color.B };
-                this.Worker.WriteMemory((IntPtr)ConstantTables.KeyTable.Key02, 3u, data);
+                this.memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot02, 3u, data);
             }
         }
     }
@@ -129,144 +129,144 @@ public partial class MainForm : System.Windows.Forms.Form
         Process[] processesByName = Process.GetProcessesByName("LFS");
         if (processesByName.Length != 0)
         {
-            this.Worker.TargetProcess = processesByName[0];
-            this.Worker.OpenProcess();
+            this.memoryHelper.TargetProcess = processesByName[0];
+            this.memoryHelper.OpenProcess();
             // This flag is set only by ConfirmEighthOption, after its dialog returns OK.
-            if (this.OptionNineEnabled)
+            if (this.isArmed)
             {
-                this.ButtonSix.BackColor = this.ColorDialogFive.Color;
-                Color color = this.ColorDialogFive.Color;
+                this.buttonFoxtrot.BackColor = this.colorDialogFive.Color;
+                Color color = this.colorDialogFive.Color;
                 byte[] data = new byte[] { color.R, color.G, color.B };
-                this.Worker.WriteMemory((IntPtr)ConstantTables.KeyTable.Key02, 3u, data);
+                this.memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot02, 3u, data);
             }
         }
     }
 
     private void ConfirmFifthOption(object sender, System.EventArgs e)
     {
-        if (this.ColorDialogEight.ShowDialog() == DialogResult.OK)
+        if (this.ColorPicker.ShowDialog() == DialogResult.OK)
         {
-            this.OptionSixEnabled = true;
+            this.isVisible = true;
         }
     }
 
     private void ConfirmSixthOption(object sender, System.EventArgs e)
     {
-        if (this.ColorDialogThree.ShowDialog() == DialogResult.OK)
+        if (this.colorDialogThree.ShowDialog() == DialogResult.OK)
         {
-            this.OptionSevenEnabled = true;
+            this.isChanged = true;
         }
     }
 
     private void ConfirmSeventhOption(object sender, System.EventArgs e)
     {
-        if (this.ColorDialogFour.ShowDialog() == DialogResult.OK)
+        if (this.colorDialogFour.ShowDialog() == DialogResult.OK)
         {
-            this.OptionEightEnabled = true;
+            this.isSet = true;
         }
     }
 
     private void ConfirmEighthOption(object sender, System.EventArgs e)
     {
-        if (this.ColorDialogFive.ShowDialog() == DialogResult.OK)
+        if (this.colorDialogFive.ShowDialog() == DialogResult.OK)
         {
-            this.OptionNineEnabled = true;
+            this.isArmed = true;
         }
     }
 
     private void ConfirmNinthOption(object sender, System.EventArgs e)
     {
-        if (this.ColorDialogNine.ShowDialog() == DialogResult.OK)
+        if (this.colorDialogEight.ShowDialog() == DialogResult.OK)
         {
-            this.OptionFourEnabled = true;
+            this.isLocked = true;
         }
     }
 
     private void ConfirmTenthOption(object sender, System.EventArgs e)
     {
-        if (this.ColorDialogTen.ShowDialog() == DialogResult.OK)
+        if (this.colorDialogNine.ShowDialog() == DialogResult.OK)
         {
-            this.OptionTenEnabled = true;
+            this.isActive = true;
         }
     }
 
     /// <summary>
     /// Called repeatedly with Width as a step counter. Each call starts the one timer whose band,
-    /// scaled by TrackBarThree.Value, holds Width, stops the others, then advances Width by one.
+    /// scaled by trackBarCharlie.Value, holds Width, stops the others, then advances Width by one.
     /// </summary>
     private void RunCalibrationSequence(object sender, System.EventArgs e)
     {
-        BitMixer mixer = new BitMixer(907724802u);
+        BitRotator mixer = new BitRotator(907724802u);
 
-        // With TrackBarThree.Value at 4, this first band is Width 0 through 20. At a value of 0
+        // With trackBarCharlie.Value at 4, this first band is Width 0 through 20. At a value of 0
         // every bound is 0, so the wrap below fires on every call and Width always ends at 1.
-        if (this.Width >= 0 && this.Width <= 5 * this.TrackBarThree.Value)
+        if (this.Width >= 0 && this.Width <= 5 * this.trackBarCharlie.Value)
         {
-            mixer.Transform(0, 3452116483u);
-            this.TimerTwo.Start();
+            mixer.jc(0, 3452116483u);
+            this.timerTwo.Start();
         }
         else
         {
-            mixer.Transform(8, 3452116483u);
-            this.TimerTwo.Stop();
+            mixer.jc(8, 3452116483u);
+            this.timerTwo.Stop();
         }
 
         // Keep the mixer calls on each branch where they are, because every later band bound is
         // computed from mixer after them.
-        mixer.Transform(6, 1387733366u);
-        if (this.Width >= 5 * this.TrackBarThree.Value
-            && this.Width <= Module1.bd<int>(289750336u ^ mixer.Transform(8, 0u)) * this.TrackBarThree.Value)
+        mixer.jc(6, 1387733366u);
+        if (this.Width >= 5 * this.trackBarCharlie.Value
+            && this.Width <= Module1.bd<int>(289750336u ^ mixer.jc(8, 0u)) * this.trackBarCharlie.Value)
         {
-            mixer.Transform(8, 211809699u);
-            this.TimerThree.Start();
+            mixer.jc(8, 211809699u);
+            this.timerThree.Start();
         }
         else
         {
-            mixer.Transform(0, 211809699u);
-            this.TimerThree.Stop();
+            mixer.jc(0, 211809699u);
+            this.timerThree.Stop();
         }
 
-        if (this.Width >= Module1.be<int>(1948904475u ^ mixer.Transform(1, 3667151166u)) * this.TrackBarThree.Value
-            && this.Width <= Module1.bd<int>(3600611463u ^ mixer.Transform(4, 0u)) * this.TrackBarThree.Value)
+        if (this.Width >= Module1.be<int>(1948904475u ^ mixer.jc(1, 3667151166u)) * this.trackBarCharlie.Value
+            && this.Width <= Module1.bd<int>(3600611463u ^ mixer.jc(4, 0u)) * this.trackBarCharlie.Value)
         {
-            mixer = new BitMixer(4098429027u);
-            this.TimerFour.Start();
+            mixer = new BitRotator(4098429027u);
+            this.timerFour.Start();
         }
         else
         {
-            mixer.Transform(128, 1724622275u);
-            mixer.Transform(137, 1366099747u);
-            mixer.Transform(134, 3119166595u);
-            mixer.Transform(139, 3325177315u);
-            this.TimerFour.Stop();
+            mixer.jc(128, 1724622275u);
+            mixer.jc(137, 1366099747u);
+            mixer.jc(134, 3119166595u);
+            mixer.jc(139, 3325177315u);
+            this.timerFour.Stop();
         }
 
-        mixer.Transform(7, 1623778410u);
-        mixer.Transform(5, 72071702u);
-        mixer.Transform(2, 241043418u);
+        mixer.jc(7, 1623778410u);
+        mixer.jc(5, 72071702u);
+        mixer.jc(2, 241043418u);
         bool fifthStage = false;
-        if (this.Width >= Module1.ba<int>(3002675140u ^ mixer.Transform(0, 3813627610u)) * this.TrackBarThree.Value)
+        if (this.Width >= Module1.ba<int>(3002675140u ^ mixer.jc(0, 3813627610u)) * this.trackBarCharlie.Value)
         {
-            mixer = new BitMixer(3401107705u);
-            fifthStage = this.Width <= Module1.bc<int>(1676511853u ^ mixer.Transform(9, 0u)) * this.TrackBarThree.Value;
+            mixer = new BitRotator(3401107705u);
+            fifthStage = this.Width <= Module1.bc<int>(1676511853u ^ mixer.jc(9, 0u)) * this.trackBarCharlie.Value;
         }
         if (fifthStage)
         {
-            mixer = new BitMixer(2333391566u);
-            this.TimerFive.Start();
+            mixer = new BitRotator(2333391566u);
+            this.timerFive.Start();
         }
         else
         {
-            mixer.Transform(136, 3213115022u);
-            mixer.Transform(133, 4104616526u);
-            mixer.Transform(134, 2333961742u);
-            mixer.Transform(139, 3026524622u);
-            this.TimerFive.Stop();
+            mixer.jc(136, 3213115022u);
+            mixer.jc(133, 4104616526u);
+            mixer.jc(134, 2333961742u);
+            mixer.jc(139, 3026524622u);
+            this.timerFive.Stop();
         }
 
         // Wraps the counter. Once Width reaches the top bound it is set to 0, and the increment
         // below leaves it at 1.
-        if (this.Width >= Module1.ba<int>(2100834659u ^ mixer.Transform(5, 3786386842u)) * this.TrackBarThree.Value)
+        if (this.Width >= Module1.ba<int>(2100834659u ^ mixer.jc(5, 3786386842u)) * this.trackBarCharlie.Value)
         {
             this.Width = 0;
         }
@@ -292,27 +292,27 @@ public partial class MainForm : System.Windows.Forms.Form
     private void ExportSettingsFile(object sender, System.EventArgs e)
     {
         string fileName = string.Empty;
-        this.SaveFileDialogOne.InitialDirectory = this.Title + "\\TireTools\\CWS";
+        this.saveDialogAlpha.InitialDirectory = this.appDataPath + "\\TireTools\\CWS";
         // The default name is built from the six size fields. For example, 205, 55, 16, 225, 50
         // and 17 give "F_205^55R16-R_225^50R17".
-        this.SaveFileDialogOne.FileName = string.Concat(new string[] { "F_", this.TextBoxTwo.Text, "^", this.TextBoxThree.Text, "R", this.TextBoxFour.Text, "-R_", this.TextBoxFive.Text, "^", this.TextBoxSix.Text, "R", this.TextBoxSeven.Text });
-        if (this.SaveFileDialogOne.ShowDialog() != DialogResult.OK) { return; }
-        fileName = this.SaveFileDialogOne.FileName;
+        this.saveDialogAlpha.FileName = string.Concat(new string[] { "F_", this.textBoxBravo.Text, "^", this.textBoxCharlie.Text, "R", this.textBoxDelta.Text, "-R_", this.textBoxEcho.Text, "^", this.textBoxFoxtrot.Text, "R", this.textBoxGolf.Text });
+        if (this.saveDialogAlpha.ShowDialog() != DialogResult.OK) { return; }
+        fileName = this.saveDialogAlpha.FileName;
         try
         {
             FileStream output = new FileStream(fileName, FileMode.Create, FileAccess.Write);
             BinaryWriter writer = new BinaryWriter(output);
             // File layout is one Int32 followed by six Singles, little-endian, 28 bytes in all.
             // Any reader depends on this order.
-            writer.Write(this.LeadTrackBar.Value);
+            writer.Write(this.rimSizeTrack.Value);
             // A field that does not parse as a float throws here, after the file has been created.
             // Only IOException is caught below.
-            writer.Write(float.Parse(this.TextBoxTwo.Text));
-            writer.Write(float.Parse(this.TextBoxThree.Text));
-            writer.Write(float.Parse(this.TextBoxFour.Text));
-            writer.Write(float.Parse(this.TextBoxFive.Text));
-            writer.Write(float.Parse(this.TextBoxSix.Text));
-            writer.Write(float.Parse(this.TextBoxSeven.Text));
+            writer.Write(float.Parse(this.textBoxBravo.Text));
+            writer.Write(float.Parse(this.textBoxCharlie.Text));
+            writer.Write(float.Parse(this.textBoxDelta.Text));
+            writer.Write(float.Parse(this.textBoxEcho.Text));
+            writer.Write(float.Parse(this.textBoxFoxtrot.Text));
+            writer.Write(float.Parse(this.textBoxGolf.Text));
             writer.Close();
             output.Close();
         }
