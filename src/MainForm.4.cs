@@ -59,6 +59,89 @@ public partial class MainForm : Form
 			timerFour.Stop();
 			timerFive.Stop();
 		}
+
+		Process[] processes = Process.GetProcessesByName("LFS");
+		statusLabelD.Text = processes.Length != 0 ? "LFS is running" : "LFS is not running";
+		if (processes.Length == 0)
+		{
+			return;
+		}
+		memoryHelper.TargetProcess = processes[0];
+		memoryHelper.OpenProcess();
+
+		int smokeMod;
+		if (int.TryParse(textBoxAlpha.Text, out smokeMod))
+		{
+			memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot01, 4U, BitConverter.GetBytes(smokeMod));
+		}
+		if (isReady && !checkBoxCharlie.Checked)
+		{
+			WriteColor(ConstantHolder.LookupValues.Slot02, colorDialogSeven);
+		}
+		WriteCheckBox(ConstantHolder.LookupValues.Slot03, checkBoxAlpha);
+		WriteCheckBox(ConstantHolder.LookupValues.Slot04, checkBoxBravo);
+		WriteCheckBox(ConstantHolder.LookupValues.Slot05, checkBoxDelta);
+		if (isRunning)
+		{
+			WriteColor(ConstantHolder.LookupValues.Slot06, colorDialogOne);
+		}
+		if (isHidden)
+		{
+			WriteColor(ConstantHolder.LookupValues.Slot07, colorDialogSix);
+		}
+		if (isEnabled)
+		{
+			WriteColor(ConstantHolder.LookupValues.Slot08, colorDialogTwo);
+		}
+		if (isLocked)
+		{
+			WriteColor(ConstantHolder.LookupValues.Slot09, colorDialogEight);
+		}
+		if (isActive)
+		{
+			WriteColor(ConstantHolder.LookupValues.Slot10, colorDialogNine);
+		}
+
+		// The same layouts as the .cws and .wpos files.
+		TextBox[] sizeBoxes = { textBoxBravo, textBoxCharlie, textBoxDelta, textBoxEcho, textBoxFoxtrot, textBoxGolf };
+		float[] sizes = new float[sizeBoxes.Length];
+		bool sizesParse = true;
+		for (int i = 0; i < sizeBoxes.Length; i++)
+		{
+			sizesParse &= float.TryParse(sizeBoxes[i].Text, out sizes[i]);
+		}
+		if (checkBoxMike.Checked && sizesParse)
+		{
+			MemoryStream record = new MemoryStream();
+			BinaryWriter writer = new BinaryWriter(record);
+			writer.Write(rimSizeTrack.Value);
+			foreach (float size in sizes)
+			{
+				writer.Write(size);
+			}
+			memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot11, 28U, record.ToArray());
+		}
+		if (checkBoxJuliet.Checked)
+		{
+			MemoryStream positions = new MemoryStream();
+			BinaryWriter writer = new BinaryWriter(positions);
+			writer.Write(trackBarFoxtrot.Value);
+			writer.Write(trackBarEcho.Value);
+			writer.Write(trackBarHotel.Value);
+			writer.Write(trackBarGolf.Value);
+			memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot15, 16U, positions.ToArray());
+		}
+	}
+
+	private void WriteColor(int slot, ColorDialog dialog)
+	{
+		Color color = dialog.Color;
+		memoryHelper.WriteMemory((IntPtr)slot, 3U, new byte[] { color.R, color.G, color.B });
+	}
+
+	private void WriteCheckBox(int slot, CheckBox checkBox)
+	{
+		memoryHelper.WriteMemory((IntPtr)slot, 1U, new byte[] { checkBox.Checked ? (byte)1 : (byte)0 });
 	}
 
 	private void ToggleCheckBox(CheckBox checkBox)
