@@ -50,7 +50,7 @@ sealed class Window : IDisposable
 			Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
 			if (dialog == null) return;
 			answer.Stop();
-			(accept ? dialog.AcceptButton : dialog.CancelButton ?? FindButton(dialog, "Cancel")).PerformClick();
+			(accept ? dialog.AcceptButton ?? FindButton(dialog, "OK") : dialog.CancelButton ?? FindButton(dialog, "Cancel")).PerformClick();
 		};
 		answer.Start();
 		Click(button);
@@ -84,6 +84,18 @@ sealed class Window : IDisposable
 			Application.DoEvents();
 			Thread.Sleep(1);
 		}
+	}
+
+	/// <summary>The bytes of a .cws or .wpos file (or its memory record) holding the values.</summary>
+	public static byte[] Record(params object[] values)
+	{
+		var stream = new MemoryStream();
+		var writer = new BinaryWriter(stream);
+		foreach (object v in values)
+		{
+			if (v is int) writer.Write((int)v); else writer.Write((float)v);
+		}
+		return stream.ToArray();
 	}
 
 	public string Write(string name, byte[] bytes)

@@ -8,17 +8,6 @@ using Xunit;
 
 public class WindowTests
 {
-	private static byte[] Record(params object[] values)
-	{
-		var stream = new MemoryStream();
-		var writer = new BinaryWriter(stream);
-		foreach (object v in values)
-		{
-			if (v is int) writer.Write((int)v); else writer.Write((float)v);
-		}
-		return stream.ToArray();
-	}
-
 	private static T WaitFor<T>(Func<T> find) where T : class
 	{
 		for (int i = 0; i < 200; i++)
@@ -72,7 +61,7 @@ public class WindowTests
 
 			string saved = Directory.GetFiles(Path.Combine(w.Folder, "TireTools", "CWS")).Single();
 			Assert.StartsWith("F_205^55R16-R_225^50R17", Path.GetFileName(saved));
-			Assert.Equal(Record(42, 205f, 55f, 16f, 225f, 50f, 17f), File.ReadAllBytes(saved));
+			Assert.Equal(Window.Record(42, 205f, 55f, 16f, 225f, 50f, 17f), File.ReadAllBytes(saved));
 
 			rim.Value = 7;
 			foreach (string box in boxes) w.Get<TextBox>(box).Text = "0";
@@ -115,9 +104,9 @@ public class WindowTests
 			w.Get<SaveFileDialog>("saveDialogBravo").FileName = Path.Combine(w.Folder, "TireTools", "WheelsPos", "track.wpos");
 			w.Click("buttonOscar", true);
 			string saved = Directory.GetFiles(Path.Combine(w.Folder, "TireTools", "WheelsPos")).Single();
-			Assert.Equal(Record(10, 20, 30, 40), File.ReadAllBytes(saved));
+			Assert.Equal(Window.Record(10, 20, 30, 40), File.ReadAllBytes(saved));
 
-			w.Open("buttonNovember", "openDialogBravo", w.Write("other.wpos", Record(4, 3, 2, 1)));
+			w.Open("buttonNovember", "openDialogBravo", w.Write("other.wpos", Window.Record(4, 3, 2, 1)));
 			Assert.Equal(new[] { 4, 3, 2, 1 }, bars.Select(b => b.Value).ToArray());
 			Window.Pump(60);
 			Assert.Equal("4 3 2 1", string.Join(" ", new[] { "labelJuliet", "labelKilo", "labelNovember", "labelOscar" }.Select(l => w.Get<Label>(l).Text)));
@@ -171,8 +160,8 @@ public class WindowTests
 			Assert.Empty(Directory.GetFiles(w.Folder, "*", SearchOption.AllDirectories));
 
 			w.Get<TrackBar>("trackBarFoxtrot").Maximum = 100;
-			string cws = w.Write("a.cws", Record(1, 9f, 9f, 9f, 9f, 9f, 9f));
-			string wpos = w.Write("a.wpos", Record(50, 1, 1, 1));
+			string cws = w.Write("a.cws", Window.Record(1, 9f, 9f, 9f, 9f, 9f, 9f));
+			string wpos = w.Write("a.wpos", Window.Record(50, 1, 1, 1));
 			w.Get<FileDialog>("cwsOpenDialog").FileName = cws;
 			w.Click("buttonMike", false);
 			w.Get<FileDialog>("openDialogBravo").FileName = wpos;
@@ -189,12 +178,12 @@ public class WindowTests
 		{
 			w.Get<CheckBox>("checkBoxJuliet").Checked = true;
 			Window.Pump(60);
-			w.Open("buttonMike", "cwsOpenDialog", w.Write("short.cws", Record(1, 205f, 55f)));
+			w.Open("buttonMike", "cwsOpenDialog", w.Write("short.cws", Window.Record(1, 205f, 55f)));
 			Assert.Equal(new[] { "205", "55", "15" }, new[] { "textBoxBravo", "textBoxCharlie", "textBoxDelta" }.Select(b => w.Get<TextBox>(b).Text).ToArray());
 
 			TrackBar first = w.Get<TrackBar>("trackBarFoxtrot"), second = w.Get<TrackBar>("trackBarEcho");
 			first.Maximum = second.Maximum = 100;
-			w.Open("buttonNovember", "openDialogBravo", w.Write("short.wpos", Record(30)));
+			w.Open("buttonNovember", "openDialogBravo", w.Write("short.wpos", Window.Record(30)));
 			Assert.Equal(30, first.Value);
 			Assert.Equal(1, second.Value);
 		}

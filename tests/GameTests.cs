@@ -1,0 +1,164 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+public class GameTests
+{
+	private static void Tick(Window w, string timer)
+	{
+		typeof(System.Windows.Forms.Timer).GetMethod("OnTick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(w.Get<System.Windows.Forms.Timer>(timer), new object[] { EventArgs.Empty });
+	}
+
+	private static Color Pick(Window w, string button, string dialog, int seed)
+	{
+		Color color = Color.FromArgb(10 + seed, 100 + seed, 200 + seed);
+		w.Get<ColorDialog>(dialog).Color = color;
+		w.Click(button, true);
+		return color;
+	}
+
+	private static byte[] Rgb(Color color)
+	{
+		return new[] { color.R, color.G, color.B };
+	}
+
+	[Fact]
+	public void RimButtonsCopyTheChosenFileToTheirSlots()
+	{
+		using (var game = new Game())
+		using (var w = new Window())
+		{
+			w.Get<CheckBox>("checkBoxLima").Checked = true;
+			Window.Pump(60);
+			foreach (var rim in new[] { Tuple.Create("buttonRomeo", "openDialogDelta", 12), Tuple.Create("buttonPapa", "openDialogCharlie", 13), Tuple.Create("buttonQuebec", "openDialogEcho", 14) })
+			{
+				byte[] file = Enumerable.Range(0, 4096).Select(i => (byte)(i * rim.Item3 + 1)).ToArray();
+				w.Open(rim.Item1, rim.Item2, w.Write(rim.Item1 + ".cem", file));
+				game.Expect(Game.Slot(rim.Item3), file);
+			}
+		}
+	}
+
+	[Fact]
+	public void PickedColoursReachTheirSlots()
+	{
+		using (var game = new Game())
+		using (var w = new Window())
+		{
+			var buttons = new[] { Tuple.Create("buttonBravo", "colorDialogOne", 6), Tuple.Create("buttonJuliet", "colorDialogSix", 7), Tuple.Create("buttonAlpha", "colorDialogTwo", 8), Tuple.Create("buttonSierra", "colorDialogEight", 9), Tuple.Create("buttonEcho", "colorDialogNine", 10), Tuple.Create("buttonTango", "colorDialogSeven", 2) };
+			foreach (var b in buttons)
+			{
+				game.Expect(Game.Slot(b.Item3), Rgb(Pick(w, b.Item1, b.Item2, b.Item3)));
+			}
+		}
+	}
+
+	[Fact]
+	public void AnimatedSmokeTimersPaintTheirButtonAndSendItsColourToTheSmokeSlot()
+	{
+		using (var game = new Game())
+		using (var w = new Window())
+		{
+			var timers = new[] { Tuple.Create("timerTwo", "buttonIndia", "ColorPicker"), Tuple.Create("timerThree", "buttonHotel", "colorDialogThree"), Tuple.Create("timerFour", "buttonGolf", "colorDialogFour"), Tuple.Create("timerFive", "buttonFoxtrot", "colorDialogFive") };
+			Color[] colors = timers.Select((t, i) => Pick(w, t.Item2, t.Item3, i)).ToArray();
+			for (int i = 0; i < timers.Length; i++)
+			{
+				Tick(w, timers[i].Item1);
+				game.Expect(Game.Slot(2), Rgb(colors[i]));
+				Assert.Equal(colors[i].ToArgb(), w.Get<Button>(timers[i].Item2).BackColor.ToArgb());
+			}
+		}
+	}
+
+	[Fact]
+	public void OptionsReachTheirSlots()
+	{
+		using (var game = new Game())
+		using (var w = new Window())
+		{
+			w.Get<TextBox>("textBoxAlpha").Text = "1234";
+			game.Expect(Game.Slot(1), BitConverter.GetBytes(1234));
+			string[] boxes = { "checkBoxAlpha", "checkBoxBravo", "checkBoxDelta" };
+			for (int i = 0; i < 3; i++) game.Expect(Game.Slot(3 + i), new byte[] { 0 });
+			foreach (string box in boxes) w.Get<CheckBox>(box).Checked = true;
+			for (int i = 0; i < 3; i++) game.Expect(Game.Slot(3 + i), new byte[] { 1 });
+		}
+	}
+
+	[Fact]
+	public void CustomWheelShopAndWheelsPositionsReachTheirSlotsWhileSwitchedOn()
+	{
+		using (var game = new Game())
+		using (var w = new Window())
+		{
+			Window.Pump(100);
+			Assert.False(game.Written(Game.Slot(11), 28) || game.Written(Game.Slot(15), 16));
+
+			w.Get<CheckBox>("checkBoxMike").Checked = true;
+			game.Expect(Game.Slot(11), Window.Record(1, 240f, 40f, 15f, 240f, 40f, 15f));
+
+			string[] bars = { "trackBarFoxtrot", "trackBarEcho", "trackBarHotel", "trackBarGolf" };
+			for (int i = 0; i < 4; i++)
+			{
+				w.Get<TrackBar>(bars[i]).Maximum = 100;
+				w.Get<TrackBar>(bars[i]).Value = 5 + i;
+			}
+			w.Get<CheckBox>("checkBoxJuliet").Checked = true;
+			game.Expect(Game.Slot(15), Window.Record(5, 6, 7, 8));
+		}
+	}
+
+	[Fact]
+	public void StatusTellsWhetherLfsRuns()
+	{
+		using (var w = new Window())
+		{
+			ToolStripStatusLabel status = w.Get<ToolStripStatusLabel>("statusLabelD");
+			Window.Pump(60);
+			Assert.Equal("LFS is not running", status.Text);
+			using (new Game())
+			{
+				Window.Pump(60);
+				Assert.Equal("LFS is running", status.Text);
+			}
+		}
+	}
+
+	[Fact]
+	public void WithoutLfsNoHandlerFails()
+	{
+		using (var w = new Window())
+		{
+			foreach (string box in new[] { "checkBoxLima", "checkBoxMike", "checkBoxJuliet", "checkBoxCharlie" }) w.Get<CheckBox>(box).Checked = true;
+			Pick(w, "buttonTango", "colorDialogSeven", 1);
+			Pick(w, "buttonIndia", "ColorPicker", 2);
+			Window.Pump(60);
+			w.Open("buttonRomeo", "openDialogDelta", w.Write("rim.cem", new byte[16]));
+			Tick(w, "timerTwo");
+			Window.Pump(60);
+			Assert.Equal(SystemColors.Control.ToArgb(), w.Get<Button>("buttonIndia").BackColor.ToArgb());
+		}
+	}
+
+	[Fact]
+	public void WhatIsNotSetOrDoesNotParseIsNotSent()
+	{
+		using (var w = new Window())
+		{
+			w.Get<TextBox>("textBoxAlpha").Text = "abc";
+			w.Get<TextBox>("textBoxBravo").Text = "x";
+			w.Get<CheckBox>("checkBoxMike").Checked = true;
+			var game = new Game();
+			foreach (string timer in new[] { "timerTwo", "timerThree", "timerFour", "timerFive" }) Tick(w, timer);
+			game.Expect(Game.Slot(3), new byte[] { 0 });
+			Window.Pump(100);
+			Assert.False(game.Written(Game.Slot(1), 4));
+			Assert.False(game.Written(Game.Slot(11), 28));
+			Assert.False(new[] { 2, 6, 7, 8, 9, 10 }.Any(slot => game.Written(Game.Slot(slot), 3)));
+			game.Dispose();
+		}
+	}
+}
