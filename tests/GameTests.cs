@@ -132,7 +132,7 @@ public class GameTests
 	{
 		using (var w = new Window())
 		{
-			foreach (string box in new[] { "checkBoxLima", "checkBoxMike", "checkBoxJuliet", "checkBoxCharlie" }) w.Get<CheckBox>(box).Checked = true;
+			foreach (string box in new[] { "checkBoxLima", "checkBoxMike", "checkBoxJuliet" }) w.Get<CheckBox>(box).Checked = true;
 			Pick(w, "buttonTango", "colorDialogSeven", 1);
 			Pick(w, "buttonIndia", "ColorPicker", 2);
 			Window.Pump(60);
