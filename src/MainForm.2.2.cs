@@ -20,14 +20,15 @@ public partial class MainForm : System.Windows.Forms.Form
 			{
 				return;
 			}
-			BinaryReader binaryReader = new BinaryReader(File.Open(fileName, FileMode.Open));
+			BinaryReader binaryReader = new BinaryReader(File.Open(fileName, FileMode.Open, FileAccess.Read));
 			// Load writes to Slot13 and import to Slot14. The file length is
 			// passed as the byte count, and the whole file is read in one call.
 			memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot13, (uint)binaryReader.BaseStream.Length, binaryReader.ReadBytes((int)binaryReader.BaseStream.Length));
 			binaryReader.Close();
 		}
-		catch (IOException)
+		catch (Exception ex)
 		{
+			System.Windows.Forms.MessageBox.Show(ex.Message);
 		}
 	}
 
@@ -45,12 +46,13 @@ public partial class MainForm : System.Windows.Forms.Form
 			{
 				return;
 			}
-			BinaryReader binaryReader = new BinaryReader(File.Open(fileName, FileMode.Open));
+			BinaryReader binaryReader = new BinaryReader(File.Open(fileName, FileMode.Open, FileAccess.Read));
 			memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot14, (uint)binaryReader.BaseStream.Length, binaryReader.ReadBytes((int)binaryReader.BaseStream.Length));
 			binaryReader.Close();
 		}
-		catch (IOException)
+		catch (Exception ex)
 		{
+			System.Windows.Forms.MessageBox.Show(ex.Message);
 		}
 	}
 }

@@ -13,41 +13,44 @@ public partial class MainForm : Form
 			string path = cwsOpenDialog.FileName;
 			try
 			{
-				Stream input = File.Open(path, FileMode.Open, FileAccess.Read);
-				BinaryReader binaryReader = new BinaryReader(input);
-				// The layout is one Int32 for the rim size followed by six Singles, in the Bravo
-				// to Golf box order. A file shorter than 28 bytes raises EndOfStreamException,
-				// which is an IOException, so the fields read before it keep their new values.
-				int num = binaryReader.ReadInt32();
-				// The value must lie within the track bar's Minimum and Maximum, or the setter
-				// throws.
-				rimSizeTrack.Value = num;
-				rimSizeTrack.Refresh();
-				float num2 = binaryReader.ReadSingle();
-				// ToString uses the current culture, so the decimal separator depends on the
-				// system settings.
-				textBoxBravo.Text = num2.ToString();
-				textBoxBravo.Refresh();
-				float num3 = binaryReader.ReadSingle();
-				textBoxCharlie.Text = num3.ToString();
-				textBoxCharlie.Refresh();
-				float num4 = binaryReader.ReadSingle();
-				textBoxDelta.Text = num4.ToString();
-				textBoxDelta.Refresh();
-				float num5 = binaryReader.ReadSingle();
-				textBoxEcho.Text = num5.ToString();
-				textBoxEcho.Refresh();
-				float num6 = binaryReader.ReadSingle();
-				textBoxFoxtrot.Text = num6.ToString();
-				textBoxFoxtrot.Refresh();
-				float num7 = binaryReader.ReadSingle();
-				textBoxGolf.Text = num7.ToString();
-				textBoxGolf.Refresh();
-				binaryReader.Close();
-				input.Close();
+				using (Stream input = File.Open(path, FileMode.Open, FileAccess.Read))
+				{
+					BinaryReader binaryReader = new BinaryReader(input);
+					// The layout is one Int32 for the rim size followed by six Singles, in the Bravo
+					// to Golf box order. A file shorter than 28 bytes raises EndOfStreamException,
+					// which is shown, and the fields read before it keep their new values.
+					int num = binaryReader.ReadInt32();
+					// The value must lie within the track bar's Minimum and Maximum, or the setter
+					// throws.
+					rimSizeTrack.Value = num;
+					rimSizeTrack.Refresh();
+					float num2 = binaryReader.ReadSingle();
+					// ToString uses the current culture, so the decimal separator depends on the
+					// system settings.
+					textBoxBravo.Text = num2.ToString();
+					textBoxBravo.Refresh();
+					float num3 = binaryReader.ReadSingle();
+					textBoxCharlie.Text = num3.ToString();
+					textBoxCharlie.Refresh();
+					float num4 = binaryReader.ReadSingle();
+					textBoxDelta.Text = num4.ToString();
+					textBoxDelta.Refresh();
+					float num5 = binaryReader.ReadSingle();
+					textBoxEcho.Text = num5.ToString();
+					textBoxEcho.Refresh();
+					float num6 = binaryReader.ReadSingle();
+					textBoxFoxtrot.Text = num6.ToString();
+					textBoxFoxtrot.Refresh();
+					float num7 = binaryReader.ReadSingle();
+					textBoxGolf.Text = num7.ToString();
+					textBoxGolf.Refresh();
+					binaryReader.Close();
+					input.Close();
+				}
 			}
-			catch (IOException)
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 		}
 	}
@@ -60,19 +63,22 @@ public partial class MainForm : Form
 			string filename = saveDialogBravo.FileName;
 			try
 			{
-				Stream output = File.Open(filename, FileMode.Create, FileAccess.Write);
-				BinaryWriter binaryWriter = new BinaryWriter(output);
-				// The layout is four Int32 values, 16 bytes in all. LoadWheelsPosClick reads them
-				// in the same Foxtrot, Echo, Hotel, Golf order.
-				binaryWriter.Write(trackBarFoxtrot.Value);
-				binaryWriter.Write(trackBarEcho.Value);
-				binaryWriter.Write(trackBarHotel.Value);
-				binaryWriter.Write(trackBarGolf.Value);
-				binaryWriter.Close();
-				output.Close();
+				using (Stream output = File.Open(filename, FileMode.Create, FileAccess.Write))
+				{
+					BinaryWriter binaryWriter = new BinaryWriter(output);
+					// The layout is four Int32 values, 16 bytes in all. LoadWheelsPosClick reads them
+					// in the same Foxtrot, Echo, Hotel, Golf order.
+					binaryWriter.Write(trackBarFoxtrot.Value);
+					binaryWriter.Write(trackBarEcho.Value);
+					binaryWriter.Write(trackBarHotel.Value);
+					binaryWriter.Write(trackBarGolf.Value);
+					binaryWriter.Close();
+					output.Close();
+				}
 			}
-			catch (IOException)
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 		}
 	}
@@ -85,26 +91,29 @@ public partial class MainForm : Form
 			string path = openDialogBravo.FileName;
 			try
 			{
-				Stream input = File.Open(path, FileMode.Open, FileAccess.Read);
-				BinaryReader binaryReader = new BinaryReader(input);
-				// If the file is truncated, the track bars already set keep their loaded values.
-				int num = binaryReader.ReadInt32();
-				trackBarFoxtrot.Value = num;
-				trackBarFoxtrot.Refresh();
-				int num2 = binaryReader.ReadInt32();
-				trackBarEcho.Value = num2;
-				trackBarEcho.Refresh();
-				int num3 = binaryReader.ReadInt32();
-				trackBarHotel.Value = num3;
-				trackBarHotel.Refresh();
-				int num4 = binaryReader.ReadInt32();
-				trackBarGolf.Value = num4;
-				trackBarGolf.Refresh();
-				binaryReader.Close();
-				input.Close();
+				using (Stream input = File.Open(path, FileMode.Open, FileAccess.Read))
+				{
+					BinaryReader binaryReader = new BinaryReader(input);
+					// If the file is truncated, the track bars already set keep their loaded values.
+					int num = binaryReader.ReadInt32();
+					trackBarFoxtrot.Value = num;
+					trackBarFoxtrot.Refresh();
+					int num2 = binaryReader.ReadInt32();
+					trackBarEcho.Value = num2;
+					trackBarEcho.Refresh();
+					int num3 = binaryReader.ReadInt32();
+					trackBarHotel.Value = num3;
+					trackBarHotel.Refresh();
+					int num4 = binaryReader.ReadInt32();
+					trackBarGolf.Value = num4;
+					trackBarGolf.Refresh();
+					binaryReader.Close();
+					input.Close();
+				}
 			}
-			catch (IOException)
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 		}
 	}
@@ -130,7 +139,7 @@ public partial class MainForm : Form
 				// otherwise the click does nothing and gives no message.
 				if (Process.GetProcessesByName("LFS").Length != 0)
 				{
-					binaryReader = new BinaryReader(File.Open(path, FileMode.Open));
+					binaryReader = new BinaryReader(File.Open(path, FileMode.Open, FileAccess.Read));
 					// The whole file is copied, and its byte count is passed as the write size, so
 					// the slot receives exactly the file's contents. Each rim button writes to its
 					// own slot (12, 13 or 14).
@@ -138,8 +147,9 @@ public partial class MainForm : Form
 					binaryReader.Close();
 				}
 			}
-			catch (IOException)
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 		}
 	}
@@ -155,13 +165,14 @@ public partial class MainForm : Form
 			{
 				if (Process.GetProcessesByName("LFS").Length != 0)
 				{
-					binaryReader = new BinaryReader(File.Open(path, FileMode.Open));
+					binaryReader = new BinaryReader(File.Open(path, FileMode.Open, FileAccess.Read));
 					memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot13, (uint)binaryReader.BaseStream.Length, binaryReader.ReadBytes((int)binaryReader.BaseStream.Length));
 					binaryReader.Close();
 				}
 			}
-			catch (IOException)
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 		}
 	}
@@ -177,13 +188,14 @@ public partial class MainForm : Form
 			{
 				if (Process.GetProcessesByName("LFS").Length != 0)
 				{
-					binaryReader = new BinaryReader(File.Open(path, FileMode.Open));
+					binaryReader = new BinaryReader(File.Open(path, FileMode.Open, FileAccess.Read));
 					memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot14, (uint)binaryReader.BaseStream.Length, binaryReader.ReadBytes((int)binaryReader.BaseStream.Length));
 					binaryReader.Close();
 				}
 			}
-			catch (IOException)
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 		}
 	}

@@ -30,43 +30,46 @@ public partial class MainForm : System.Windows.Forms.Form
 		while (cwsOpenDialog.ShowDialog() == DialogResult.OK)
 		{
 			string FileAddress = cwsOpenDialog.FileName;
-			// A file that ends early throws EndOfStreamException, which is an IOException, so
-			// loading stops silently and the fields already read keep their new values.
+			// A file that ends early throws EndOfStreamException, so loading stops with a message
+			// and the fields already read keep their new values.
 			try
 			{
 				// The file is one Int32 then six Singles, little-endian, 28 bytes in all. They are
 				// read in this order, so reordering breaks existing files.
-				FileStream fs = new FileStream(FileAddress, FileMode.Open, FileAccess.Read);
-				BinaryReader br = new BinaryReader(fs);
-                int CG = br.ReadInt32();
-                rimSizeTrack.Value = CG;
-                rimSizeTrack.Refresh();
-				float SPr = br.ReadSingle();
-                // ToString uses the current culture, so the decimal separator depends on the
-                // machine.
-                textBoxBravo.Text = SPr.ToString();
-                textBoxBravo.Refresh();
-				float DCh =  br.ReadSingle();
-				textBoxCharlie.Text = DCh.ToString();
-                textBoxCharlie.Refresh();
-				float Str = br.ReadSingle();
-				textBoxDelta.Text = Str.ToString();
-                textBoxDelta.Refresh();
-				float Rbr = br.ReadSingle();
-				textBoxEcho.Text = Rbr.ToString();
-                textBoxEcho.Refresh();
-				float Cap = br.ReadSingle();
-				textBoxFoxtrot.Text = Cap.ToString();
-                textBoxFoxtrot.Refresh();
-				float MSteer = br.ReadSingle();
-				textBoxGolf.Text = MSteer.ToString();
-				textBoxGolf.Refresh();
+				using (FileStream fs = new FileStream(FileAddress, FileMode.Open, FileAccess.Read))
+				{
+					BinaryReader br = new BinaryReader(fs);
+	                int CG = br.ReadInt32();
+	                rimSizeTrack.Value = CG;
+	                rimSizeTrack.Refresh();
+					float SPr = br.ReadSingle();
+	                // ToString uses the current culture, so the decimal separator depends on the
+	                // machine.
+	                textBoxBravo.Text = SPr.ToString();
+	                textBoxBravo.Refresh();
+					float DCh =  br.ReadSingle();
+					textBoxCharlie.Text = DCh.ToString();
+	                textBoxCharlie.Refresh();
+					float Str = br.ReadSingle();
+					textBoxDelta.Text = Str.ToString();
+	                textBoxDelta.Refresh();
+					float Rbr = br.ReadSingle();
+					textBoxEcho.Text = Rbr.ToString();
+	                textBoxEcho.Refresh();
+					float Cap = br.ReadSingle();
+					textBoxFoxtrot.Text = Cap.ToString();
+	                textBoxFoxtrot.Refresh();
+					float MSteer = br.ReadSingle();
+					textBoxGolf.Text = MSteer.ToString();
+					textBoxGolf.Refresh();
 
-				br.Close();
-				fs.Close();
+					br.Close();
+					fs.Close();
+				}
 			}
-			catch (IOException)
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 
 			break;
@@ -83,18 +86,21 @@ public partial class MainForm : System.Windows.Forms.Form
 			{
 				// Create overwrites an existing file. Four Int32 values, 16 bytes, are written in
 				// the order OnLoadWheelsPosClicked reads them.
-				FileStream fs = new FileStream(FileAddress, FileMode.Create, FileAccess.Write);
-				BinaryWriter bw = new BinaryWriter(fs);
-				bw.Write(trackBarFoxtrot.Value);
-				bw.Write(trackBarEcho.Value);
-                bw.Write(trackBarHotel.Value);
-				bw.Write(trackBarGolf.Value);
+				using (FileStream fs = new FileStream(FileAddress, FileMode.Create, FileAccess.Write))
+				{
+					BinaryWriter bw = new BinaryWriter(fs);
+					bw.Write(trackBarFoxtrot.Value);
+					bw.Write(trackBarEcho.Value);
+	                bw.Write(trackBarHotel.Value);
+					bw.Write(trackBarGolf.Value);
 
-				bw.Close();
-				fs.Close();
+					bw.Close();
+					fs.Close();
+				}
 			}
-			catch (IOException)
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 			break;
 		}
@@ -108,22 +114,25 @@ public partial class MainForm : System.Windows.Forms.Form
 			string FileAddress = openDialogBravo.FileName;
 			try
 			{
-				FileStream fs = new FileStream(FileAddress, FileMode.Open, FileAccess.Read);
-				BinaryReader br = new BinaryReader(fs);
-				trackBarFoxtrot.Value = br.ReadInt32();
-                trackBarFoxtrot.Refresh();
-				trackBarEcho.Value = br.ReadInt32();
-                trackBarEcho.Refresh();
-				trackBarHotel.Value = br.ReadInt32();
-				trackBarHotel.Refresh();
-				trackBarGolf.Value = br.ReadInt32();
-				trackBarGolf.Refresh();
+				using (FileStream fs = new FileStream(FileAddress, FileMode.Open, FileAccess.Read))
+				{
+					BinaryReader br = new BinaryReader(fs);
+					trackBarFoxtrot.Value = br.ReadInt32();
+	                trackBarFoxtrot.Refresh();
+					trackBarEcho.Value = br.ReadInt32();
+	                trackBarEcho.Refresh();
+					trackBarHotel.Value = br.ReadInt32();
+					trackBarHotel.Refresh();
+					trackBarGolf.Value = br.ReadInt32();
+					trackBarGolf.Refresh();
 
-				br.Close();
-				fs.Close();
+					br.Close();
+					fs.Close();
+				}
 			}
-			catch (IOException)
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 
 			break;

@@ -84,39 +84,38 @@ public partial class MainForm : Form {
 
     private void SaveCwsSettings(object sender, EventArgs e) {
         saveDialogAlpha.InitialDirectory = appDataPath + "\\TireTools\\CWS";
+        // The default name is built from six fields. For example, fields 1, 2, 3, 4, 5 and 6
+        // give "F_1^2R3-R_4^5R6".
+        saveDialogAlpha.FileName = "F_" + textBoxBravo.Text + "^" + textBoxCharlie.Text + "R" + textBoxDelta.Text + "-R_" + textBoxEcho.Text + "^" + textBoxFoxtrot.Text + "R" + textBoxGolf.Text;
 
         if (saveDialogAlpha.ShowDialog() == DialogResult.OK) {
-            // The dialog's chosen name is replaced by one built from six fields. For example,
-            // fields 1, 2, 3, 4, 5 and 6 give "F_1^2R3-R_4^5R6".
-            saveDialogAlpha.FileName = "F_" + textBoxBravo.Text + "^" + textBoxCharlie.Text + "R" + textBoxDelta.Text + "-R_" + textBoxEcho.Text + "^" + textBoxFoxtrot.Text + "R" + textBoxGolf.Text;
-
             String Path = saveDialogAlpha.FileName;
 
             try {
-                FileStream F = new FileStream(Path, FileMode.Create, FileAccess.Write);
-                BinaryWriter W = new BinaryWriter(F);
+                using (FileStream F = new FileStream(Path, FileMode.Create, FileAccess.Write)) {
+                    BinaryWriter W = new BinaryWriter(F);
 
-                // The field order must match LoadCwsSettings: an int, six floats, an int, three
-                // bools and two floats. That makes 43 bytes.
-                W.Write(Convert.ToInt32(rimSizeTrack.Value));
-                // Text is parsed in the current culture. A FormatException is not an IOException,
-                // so it escapes this handler.
-                W.Write(Convert.ToSingle(textBoxBravo.Text));
-                W.Write(Convert.ToSingle(textBoxCharlie.Text));
-                W.Write(Convert.ToSingle(textBoxDelta.Text));
-                W.Write(Convert.ToSingle(textBoxEcho.Text));
-                W.Write(Convert.ToSingle(textBoxFoxtrot.Text));
-                W.Write(Convert.ToSingle(textBoxGolf.Text));
-                W.Write(Convert.ToInt32(contrastTrackBar.Value));
-                W.Write(modeThreeRadio.Checked);
-                W.Write(modeTwoRadio.Checked);
-                W.Write(modeOneRadio.Checked);
-                W.Write(Convert.ToSingle(sourceTextBox.Text));
-                W.Write(Convert.ToSingle(targetTextBox.Text));
+                    // The field order must match LoadCwsSettings: an int, six floats, an int, three
+                    // bools and two floats. That makes 43 bytes.
+                    W.Write(Convert.ToInt32(rimSizeTrack.Value));
+                    // Text is parsed in the current culture. A FormatException is shown below.
+                    W.Write(Convert.ToSingle(textBoxBravo.Text));
+                    W.Write(Convert.ToSingle(textBoxCharlie.Text));
+                    W.Write(Convert.ToSingle(textBoxDelta.Text));
+                    W.Write(Convert.ToSingle(textBoxEcho.Text));
+                    W.Write(Convert.ToSingle(textBoxFoxtrot.Text));
+                    W.Write(Convert.ToSingle(textBoxGolf.Text));
+                    W.Write(Convert.ToInt32(contrastTrackBar.Value));
+                    W.Write(modeThreeRadio.Checked);
+                    W.Write(modeTwoRadio.Checked);
+                    W.Write(modeOneRadio.Checked);
+                    W.Write(Convert.ToSingle(sourceTextBox.Text));
+                    W.Write(Convert.ToSingle(targetTextBox.Text));
 
-                W.Close();
-                F.Close();
-            } catch (IOException) { }
+                    W.Close();
+                    F.Close();
+                }
+            } catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
     }
 
@@ -127,45 +126,45 @@ public partial class MainForm : Form {
             String Path = cwsOpenDialog.FileName;
 
             try {
-                FileStream F = new FileStream(Path, FileMode.Open, FileAccess.Read);
-                BinaryReader R = new BinaryReader(F);
+                using (FileStream F = new FileStream(Path, FileMode.Open, FileAccess.Read)) {
+                    BinaryReader R = new BinaryReader(F);
 
-                // A stored value outside the track bar's Minimum to Maximum throws
-                // ArgumentOutOfRangeException, which this catch does not handle. A short file
-                // raises EndOfStreamException, an IOException, which is caught, but any fields
-                // already read stay applied.
-                rimSizeTrack.Value = R.ReadInt32();
-                rimSizeTrack.Refresh();
+                    // A stored value outside the track bar's Minimum to Maximum throws
+                    // ArgumentOutOfRangeException and a short file raises EndOfStreamException.
+                    // Either is shown, and any fields already read stay applied.
+                    rimSizeTrack.Value = R.ReadInt32();
+                    rimSizeTrack.Refresh();
 
-                textBoxBravo.Text = R.ReadSingle().ToString();
-                textBoxBravo.Refresh();
-                textBoxCharlie.Text = R.ReadSingle().ToString();
-                textBoxCharlie.Refresh();
-                textBoxDelta.Text = R.ReadSingle().ToString();
-                textBoxDelta.Refresh();
-                textBoxEcho.Text = R.ReadSingle().ToString();
-                textBoxEcho.Refresh();
-                textBoxFoxtrot.Text = R.ReadSingle().ToString();
-                textBoxFoxtrot.Refresh();
-                textBoxGolf.Text = R.ReadSingle().ToString();
-                textBoxGolf.Refresh();
-                contrastTrackBar.Value = R.ReadInt32();
-                contrastTrackBar.Refresh();
+                    textBoxBravo.Text = R.ReadSingle().ToString();
+                    textBoxBravo.Refresh();
+                    textBoxCharlie.Text = R.ReadSingle().ToString();
+                    textBoxCharlie.Refresh();
+                    textBoxDelta.Text = R.ReadSingle().ToString();
+                    textBoxDelta.Refresh();
+                    textBoxEcho.Text = R.ReadSingle().ToString();
+                    textBoxEcho.Refresh();
+                    textBoxFoxtrot.Text = R.ReadSingle().ToString();
+                    textBoxFoxtrot.Refresh();
+                    textBoxGolf.Text = R.ReadSingle().ToString();
+                    textBoxGolf.Refresh();
+                    contrastTrackBar.Value = R.ReadInt32();
+                    contrastTrackBar.Refresh();
 
-                modeThreeRadio.Checked = R.ReadBoolean();
-                modeThreeRadio.Refresh();
-                modeTwoRadio.Checked = R.ReadBoolean();
-                modeTwoRadio.Refresh();
-                modeOneRadio.Checked = R.ReadBoolean();
-                modeOneRadio.Refresh();
+                    modeThreeRadio.Checked = R.ReadBoolean();
+                    modeThreeRadio.Refresh();
+                    modeTwoRadio.Checked = R.ReadBoolean();
+                    modeTwoRadio.Refresh();
+                    modeOneRadio.Checked = R.ReadBoolean();
+                    modeOneRadio.Refresh();
 
-                sourceTextBox.Text = R.ReadSingle().ToString();
-                sourceTextBox.Refresh();
-                targetTextBox.Text = R.ReadSingle().ToString();
-                targetTextBox.Refresh();
-                R.Close();
-                F.Close();
-            } catch (IOException) { }
+                    sourceTextBox.Text = R.ReadSingle().ToString();
+                    sourceTextBox.Refresh();
+                    targetTextBox.Text = R.ReadSingle().ToString();
+                    targetTextBox.Refresh();
+                    R.Close();
+                    F.Close();
+                }
+            } catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
     }
 
@@ -176,20 +175,21 @@ public partial class MainForm : Form {
             String Path = saveDialogBravo.FileName;
 
             try {
-                FileStream F = new FileStream(Path, FileMode.Create, FileAccess.Write);
-                BinaryWriter W = new BinaryWriter(F);
+                using (FileStream F = new FileStream(Path, FileMode.Create, FileAccess.Write)) {
+                    BinaryWriter W = new BinaryWriter(F);
 
-                // Each value is written as a 4-byte int, so the file is 16 bytes, read back in the
-                // same order.
-                W.Write(trackBarFoxtrot.Value);
-                W.Write(trackBarEcho.Value);
-                W.Write(trackBarHotel.Value);
-                W.Write(trackBarGolf.Value);
-                W.Close();
-                F.Close();
+                    // Each value is written as a 4-byte int, so the file is 16 bytes, read back in the
+                    // same order.
+                    W.Write(trackBarFoxtrot.Value);
+                    W.Write(trackBarEcho.Value);
+                    W.Write(trackBarHotel.Value);
+                    W.Write(trackBarGolf.Value);
+                    W.Close();
+                    F.Close();
+                }
             }
-            catch (IOException)
-            { }
+            catch (Exception ex)
+            { MessageBox.Show(ex.Message); }
         }
     }
 
@@ -202,20 +202,21 @@ public partial class MainForm : Form {
 
             try
             {
-                FileStream F = new FileStream(Path, FileMode.Open, FileAccess.Read);
-                BinaryReader R = new BinaryReader(F);
+                using (FileStream F = new FileStream(Path, FileMode.Open, FileAccess.Read)) {
+                    BinaryReader R = new BinaryReader(F);
 
-                trackBarFoxtrot.Value = R.ReadInt32();
-                trackBarFoxtrot.Refresh();
-                trackBarEcho.Value = R.ReadInt32();
-                trackBarEcho.Refresh();
-                trackBarHotel.Value = R.ReadInt32();
-                trackBarHotel.Refresh();
-                trackBarGolf.Value = R.ReadInt32();
-                trackBarGolf.Refresh();
-                R.Close();
-                F.Close();
-            } catch (IOException) { }
+                    trackBarFoxtrot.Value = R.ReadInt32();
+                    trackBarFoxtrot.Refresh();
+                    trackBarEcho.Value = R.ReadInt32();
+                    trackBarEcho.Refresh();
+                    trackBarHotel.Value = R.ReadInt32();
+                    trackBarHotel.Refresh();
+                    trackBarGolf.Value = R.ReadInt32();
+                    trackBarGolf.Refresh();
+                    R.Close();
+                    F.Close();
+                }
+            } catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
     }
 
@@ -235,7 +236,7 @@ public partial class MainForm : Form {
 
             try {
                 if (Process.GetProcessesByName("LFS").Length != 0) {
-                    BinaryReader rimFile = new BinaryReader(File.Open(Path, FileMode.Open));
+                    BinaryReader rimFile = new BinaryReader(File.Open(Path, FileMode.Open, FileAccess.Read));
 
                     // The whole rim file is copied byte for byte to Slot12, with its
                     // stream length as the size. This handler only checks that an LFS process
@@ -244,7 +245,7 @@ public partial class MainForm : Form {
                     memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot12, (uint)rimFile.BaseStream.Length, rimFile.ReadBytes((int)rimFile.BaseStream.Length));
                     rimFile.Close();
                 }
-            } catch (IOException) { }
+            } catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
     }
 }

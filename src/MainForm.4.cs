@@ -383,24 +383,27 @@ public partial class MainForm : Form
 			string fileName = saveDialogAlpha.FileName;
 			try
 			{
-				FileStream fileStream = new FileStream(fileName, FileMode.Create, FileAccess.Write);
-				// The file is 28 bytes: one Int32 rim size, then six floats in the same order as
-				// the file name, little-endian as BinaryWriter always writes.
-				BinaryWriter binaryWriter = new BinaryWriter(fileStream);
-				binaryWriter.Write(Convert.ToInt32(rimSizeTrack.Value));
-				binaryWriter.Write(Convert.ToSingle(textBoxBravo.Text));
-				binaryWriter.Write(Convert.ToSingle(textBoxCharlie.Text));
-				binaryWriter.Write(Convert.ToSingle(textBoxDelta.Text));
-				binaryWriter.Write(Convert.ToSingle(textBoxEcho.Text));
-				binaryWriter.Write(Convert.ToSingle(textBoxFoxtrot.Text));
-				binaryWriter.Write(Convert.ToSingle(textBoxGolf.Text));
-				// Closing the writer also closes fileStream, so the second Close has nothing left
-				// to do.
-				binaryWriter.Close();
-				fileStream.Close();
+				using (FileStream fileStream = new FileStream(fileName, FileMode.Create, FileAccess.Write))
+				{
+					// The file is 28 bytes: one Int32 rim size, then six floats in the same order as
+					// the file name, little-endian as BinaryWriter always writes.
+					BinaryWriter binaryWriter = new BinaryWriter(fileStream);
+					binaryWriter.Write(Convert.ToInt32(rimSizeTrack.Value));
+					binaryWriter.Write(Convert.ToSingle(textBoxBravo.Text));
+					binaryWriter.Write(Convert.ToSingle(textBoxCharlie.Text));
+					binaryWriter.Write(Convert.ToSingle(textBoxDelta.Text));
+					binaryWriter.Write(Convert.ToSingle(textBoxEcho.Text));
+					binaryWriter.Write(Convert.ToSingle(textBoxFoxtrot.Text));
+					binaryWriter.Write(Convert.ToSingle(textBoxGolf.Text));
+					// Closing the writer also closes fileStream, so the second Close has nothing left
+					// to do.
+					binaryWriter.Close();
+					fileStream.Close();
+				}
 			}
-			catch (IOException)
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 		}
 	}

@@ -300,23 +300,27 @@ public partial class MainForm : System.Windows.Forms.Form
         fileName = this.saveDialogAlpha.FileName;
         try
         {
-            FileStream output = new FileStream(fileName, FileMode.Create, FileAccess.Write);
-            BinaryWriter writer = new BinaryWriter(output);
-            // File layout is one Int32 followed by six Singles, little-endian, 28 bytes in all.
-            // Any reader depends on this order.
-            writer.Write(this.rimSizeTrack.Value);
-            // A field that does not parse as a float throws here, after the file has been created.
-            // Only IOException is caught below.
-            writer.Write(float.Parse(this.textBoxBravo.Text));
-            writer.Write(float.Parse(this.textBoxCharlie.Text));
-            writer.Write(float.Parse(this.textBoxDelta.Text));
-            writer.Write(float.Parse(this.textBoxEcho.Text));
-            writer.Write(float.Parse(this.textBoxFoxtrot.Text));
-            writer.Write(float.Parse(this.textBoxGolf.Text));
-            writer.Close();
-            output.Close();
+            using (FileStream output = new FileStream(fileName, FileMode.Create, FileAccess.Write))
+            {
+                BinaryWriter writer = new BinaryWriter(output);
+                // File layout is one Int32 followed by six Singles, little-endian, 28 bytes in all.
+                // Any reader depends on this order.
+                writer.Write(this.rimSizeTrack.Value);
+                // A field that does not parse as a float throws here, after the file has been
+                // created. The error is shown below.
+                writer.Write(float.Parse(this.textBoxBravo.Text));
+                writer.Write(float.Parse(this.textBoxCharlie.Text));
+                writer.Write(float.Parse(this.textBoxDelta.Text));
+                writer.Write(float.Parse(this.textBoxEcho.Text));
+                writer.Write(float.Parse(this.textBoxFoxtrot.Text));
+                writer.Write(float.Parse(this.textBoxGolf.Text));
+                writer.Close();
+                output.Close();
+            }
         }
-        catch (IOException)
-        { }
+        catch (Exception ex)
+        {
+            MessageBox.Show(ex.Message);
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -41,20 +42,30 @@ sealed class Window : IDisposable
 		Get<Button>(button).PerformClick();
 	}
 
-	/// <summary>Clicks the button and answers the modal dialog it opens with OK or Cancel.</summary>
+	/// <summary>Message boxes with only an OK button that the last Click(button, accept) answered.</summary>
+	public int Messages;
+
+	/// <summary>
+	/// Clicks the button and answers the modal dialog it opens with OK or Cancel, and any box that
+	/// follows (an overwrite prompt, a message) with OK. The answer is posted, so that a box opened
+	/// by it is answered too.
+	/// </summary>
 	public void Click(string button, bool accept)
 	{
+		var answered = new List<Form>();
 		var answer = new System.Windows.Forms.Timer { Interval = 20 };
 		answer.Tick += (s, e) =>
 		{
-			Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+			Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !answered.Contains(f));
 			if (dialog == null) return;
-			answer.Stop();
-			(accept ? dialog.AcceptButton ?? FindButton(dialog, "OK") : dialog.CancelButton ?? FindButton(dialog, "Cancel")).PerformClick();
+			answered.Add(dialog);
+			IButtonControl press = accept || answered.Count > 1 ? dialog.AcceptButton ?? FindButton(dialog, "OK") : dialog.CancelButton ?? FindButton(dialog, "Cancel");
+			dialog.BeginInvoke(new Action(press.PerformClick));
 		};
 		answer.Start();
 		Click(button);
 		answer.Dispose();
+		Messages = answered.Skip(1).Count(f => FindButton(f, "Cancel") == null);
 	}
 
 	/// <summary>Clicks the button and opens the given file in the dialog it shows.</summary>

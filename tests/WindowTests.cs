@@ -63,6 +63,14 @@ public class WindowTests
 			Assert.StartsWith("F_205^55R16-R_225^50R17", Path.GetFileName(saved));
 			Assert.Equal(Window.Record(42, 205f, 55f, 16f, 225f, 50f, 17f), File.ReadAllBytes(saved));
 
+			// A size that is no number is reported, and the file it was saved to is let go.
+			w.Get<TextBox>("textBoxGolf").Text = "17x";
+			w.Click("buttonLima", true);
+			Assert.Equal(1, w.Messages);
+			foreach (string file in Directory.GetFiles(Path.GetDirectoryName(saved)))
+				File.Open(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
+			w.Get<TextBox>("textBoxGolf").Text = "17";
+
 			rim.Value = 7;
 			foreach (string box in boxes) w.Get<TextBox>(box).Text = "0";
 			w.Open("buttonMike", "cwsOpenDialog", saved);
@@ -105,6 +113,11 @@ public class WindowTests
 			w.Click("buttonOscar", true);
 			string saved = Directory.GetFiles(Path.Combine(w.Folder, "TireTools", "WheelsPos")).Single();
 			Assert.Equal(Window.Record(10, 20, 30, 40), File.ReadAllBytes(saved));
+			using (File.Open(saved, FileMode.Open, FileAccess.Read, FileShare.None))
+			{
+				w.Click("buttonOscar", true);
+			}
+			Assert.Equal(1, w.Messages);
 
 			w.Open("buttonNovember", "openDialogBravo", w.Write("other.wpos", Window.Record(4, 3, 2, 1)));
 			Assert.Equal(new[] { 4, 3, 2, 1 }, bars.Select(b => b.Value).ToArray());
