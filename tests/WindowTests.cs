@@ -69,7 +69,6 @@ public class WindowTests
 			Assert.Equal(1, w.Messages);
 			foreach (string file in Directory.GetFiles(Path.GetDirectoryName(saved)))
 				File.Open(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
-			w.Get<TextBox>("textBoxGolf").Text = "17";
 
 			rim.Value = 7;
 			foreach (string box in boxes) w.Get<TextBox>(box).Text = "0";
