@@ -13,7 +13,7 @@ public partial class MainForm : Form
 	private bool isRunning, isReady, isEnabled, isHidden, isVisible, isChanged, isSet, isArmed, isLocked, isActive;
 	// RunCalibrationSequence counts its steps here; Form.Width would resize the window.
 	private new int Width;
-	// Used only by SaveCwsSettings and LoadCwsSettings (MainForm.3.cs), which this window does not wire.
+	// Used only by SaveCwsSettings and LoadCwsSettings (MainForm.CwsSettings.cs), which this window does not wire.
 	private TrackBar contrastTrackBar;
 	private RadioButton modeOneRadio, modeTwoRadio, modeThreeRadio;
 	private TextBox sourceTextBox, targetTextBox;
