@@ -7,10 +7,10 @@ using System.Windows.Forms;
 public partial class MainForm : Form {
 
     /// <summary>
-    /// Pushes colour five into the first running LFS process, and only after that colour dialog has
+    /// Pushes animated colour four into the first running LFS process, and only after that colour dialog has
     /// been accepted.
     /// </summary>
-    private void ReadProcessColor(object sender, EventArgs e) {
+    private void PushAnimatedColorFour(object sender, EventArgs e) {
         Byte[] ColorData = null;
         Process[] LFS = Process.GetProcessesByName("LFS");
 
@@ -18,10 +18,10 @@ public partial class MainForm : Form {
             memoryHelper.TargetProcess = LFS[0];
             memoryHelper.OpenProcess();
 
-            // This flag is set only by MarkFourthDialogAccepted, which shows colorDialogFive.
-            if (isArmed) {
-                buttonFoxtrot.BackColor = colorDialogFive.Color;
-                Color SkinColor = colorDialogFive.Color;
+            // This flag is set only by MarkFourthDialogAccepted, which shows animatedColorDialogFour.
+            if (animatedColorFourPicked) {
+                buttonAnimatedColorFour.BackColor = animatedColorDialogFour.Color;
+                Color SkinColor = animatedColorDialogFour.Color;
                 // Three bytes in R, G, B order are written at Slot02.
                 ColorData = new Byte[] { SkinColor.R, SkinColor.G, SkinColor.B };
                 memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot02, 3u, ColorData);
@@ -33,40 +33,40 @@ public partial class MainForm : Form {
     /// Each flag is set only when its dialog returns OK. These handlers never clear it.
     /// </summary>
     private void MarkFirstDialogAccepted(object sender, EventArgs e) {
-        if (ColorPicker.ShowDialog() == DialogResult.OK) {
-            isVisible = true;
+        if (animatedColorDialogOne.ShowDialog() == DialogResult.OK) {
+            animatedColorOnePicked = true;
         }
     }
 
     private void MarkSecondDialogAccepted(object sender, EventArgs e) {
-        if (colorDialogThree.ShowDialog() == DialogResult.OK) {
-            isChanged = true;
+        if (animatedColorDialogTwo.ShowDialog() == DialogResult.OK) {
+            animatedColorTwoPicked = true;
         }
     }
 
     private void MarkThirdDialogAccepted(object sender, EventArgs e) {
-        if (colorDialogFour.ShowDialog() == DialogResult.OK) {
-            isSet = true;
+        if (animatedColorDialogThree.ShowDialog() == DialogResult.OK) {
+            animatedColorThreePicked = true;
         }
     }
 
     private void MarkFourthDialogAccepted(object sender, EventArgs e) {
-        if (colorDialogFive.ShowDialog() == DialogResult.OK) {
-            isArmed = true;
+        if (animatedColorDialogFour.ShowDialog() == DialogResult.OK) {
+            animatedColorFourPicked = true;
         }
     }
 
     private void MarkFifthDialogAccepted(object sender, EventArgs e) {
 
-        if (colorDialogEight.ShowDialog() == DialogResult.OK) {
-            isLocked = true;
+        if (rearSideColorDialog.ShowDialog() == DialogResult.OK) {
+            rearSideColorPicked = true;
         }
     }
 
     private void MarkSixthDialogAccepted(object sender, EventArgs e) {
 
-        if (colorDialogNine.ShowDialog() == DialogResult.OK) {
-            isActive = true;
+        if (tiresDecalsColorDialog.ShowDialog() == DialogResult.OK) {
+            tiresDecalsColorPicked = true;
         }
     }
 
@@ -83,13 +83,13 @@ public partial class MainForm : Form {
     }
 
     private void SaveCwsSettings(object sender, EventArgs e) {
-        saveDialogAlpha.InitialDirectory = appDataPath + "\\TireTools\\CWS";
+        cwsSaveDialog.InitialDirectory = appDataPath + "\\TireTools\\CWS";
         // The default name is built from six fields. For example, fields 1, 2, 3, 4, 5 and 6
         // give "F_1^2R3-R_4^5R6".
-        saveDialogAlpha.FileName = "F_" + textBoxBravo.Text + "^" + textBoxCharlie.Text + "R" + textBoxDelta.Text + "-R_" + textBoxEcho.Text + "^" + textBoxFoxtrot.Text + "R" + textBoxGolf.Text;
+        cwsSaveDialog.FileName = "F_" + textBoxFrontWidth.Text + "^" + textBoxFrontProfile.Text + "R" + textBoxFrontRim.Text + "-R_" + textBoxRearWidth.Text + "^" + textBoxRearProfile.Text + "R" + textBoxRearRim.Text;
 
-        if (saveDialogAlpha.ShowDialog() == DialogResult.OK) {
-            String Path = saveDialogAlpha.FileName;
+        if (cwsSaveDialog.ShowDialog() == DialogResult.OK) {
+            String Path = cwsSaveDialog.FileName;
 
             try {
                 using (FileStream F = new FileStream(Path, FileMode.Create, FileAccess.Write)) {
@@ -99,12 +99,12 @@ public partial class MainForm : Form {
                     // bools and two floats. That makes 43 bytes.
                     W.Write(Convert.ToInt32(rimSizeTrack.Value));
                     // Text is parsed in the current culture. A FormatException is shown below.
-                    W.Write(Convert.ToSingle(textBoxBravo.Text));
-                    W.Write(Convert.ToSingle(textBoxCharlie.Text));
-                    W.Write(Convert.ToSingle(textBoxDelta.Text));
-                    W.Write(Convert.ToSingle(textBoxEcho.Text));
-                    W.Write(Convert.ToSingle(textBoxFoxtrot.Text));
-                    W.Write(Convert.ToSingle(textBoxGolf.Text));
+                    W.Write(Convert.ToSingle(textBoxFrontWidth.Text));
+                    W.Write(Convert.ToSingle(textBoxFrontProfile.Text));
+                    W.Write(Convert.ToSingle(textBoxFrontRim.Text));
+                    W.Write(Convert.ToSingle(textBoxRearWidth.Text));
+                    W.Write(Convert.ToSingle(textBoxRearProfile.Text));
+                    W.Write(Convert.ToSingle(textBoxRearRim.Text));
                     W.Write(Convert.ToInt32(contrastTrackBar.Value));
                     W.Write(modeThreeRadio.Checked);
                     W.Write(modeTwoRadio.Checked);
@@ -135,18 +135,18 @@ public partial class MainForm : Form {
                     rimSizeTrack.Value = R.ReadInt32();
                     rimSizeTrack.Refresh();
 
-                    textBoxBravo.Text = R.ReadSingle().ToString();
-                    textBoxBravo.Refresh();
-                    textBoxCharlie.Text = R.ReadSingle().ToString();
-                    textBoxCharlie.Refresh();
-                    textBoxDelta.Text = R.ReadSingle().ToString();
-                    textBoxDelta.Refresh();
-                    textBoxEcho.Text = R.ReadSingle().ToString();
-                    textBoxEcho.Refresh();
-                    textBoxFoxtrot.Text = R.ReadSingle().ToString();
-                    textBoxFoxtrot.Refresh();
-                    textBoxGolf.Text = R.ReadSingle().ToString();
-                    textBoxGolf.Refresh();
+                    textBoxFrontWidth.Text = R.ReadSingle().ToString();
+                    textBoxFrontWidth.Refresh();
+                    textBoxFrontProfile.Text = R.ReadSingle().ToString();
+                    textBoxFrontProfile.Refresh();
+                    textBoxFrontRim.Text = R.ReadSingle().ToString();
+                    textBoxFrontRim.Refresh();
+                    textBoxRearWidth.Text = R.ReadSingle().ToString();
+                    textBoxRearWidth.Refresh();
+                    textBoxRearProfile.Text = R.ReadSingle().ToString();
+                    textBoxRearProfile.Refresh();
+                    textBoxRearRim.Text = R.ReadSingle().ToString();
+                    textBoxRearRim.Refresh();
                     contrastTrackBar.Value = R.ReadInt32();
                     contrastTrackBar.Refresh();
 
@@ -169,10 +169,10 @@ public partial class MainForm : Form {
     }
 
     private void SaveWheelsPosition(object sender, EventArgs e) {
-        saveDialogBravo.InitialDirectory = appDataPath + "\\TireTools\\WheelsPos";
+        wheelsPosSaveDialog.InitialDirectory = appDataPath + "\\TireTools\\WheelsPos";
 
-        if (saveDialogBravo.ShowDialog() == DialogResult.OK) {
-            String Path = saveDialogBravo.FileName;
+        if (wheelsPosSaveDialog.ShowDialog() == DialogResult.OK) {
+            String Path = wheelsPosSaveDialog.FileName;
 
             try {
                 using (FileStream F = new FileStream(Path, FileMode.Create, FileAccess.Write)) {
@@ -194,11 +194,11 @@ public partial class MainForm : Form {
     }
 
     private void LoadWheelsPosition(object sender, EventArgs e) {
-        openDialogBravo.InitialDirectory = appDataPath + "\\TireTools\\WheelsPos";
+        wheelsPosOpenDialog.InitialDirectory = appDataPath + "\\TireTools\\WheelsPos";
 
-        if (openDialogBravo.ShowDialog() == DialogResult.OK)
+        if (wheelsPosOpenDialog.ShowDialog() == DialogResult.OK)
         {
-            String Path = openDialogBravo.FileName;
+            String Path = wheelsPosOpenDialog.FileName;
 
             try
             {
@@ -229,10 +229,10 @@ public partial class MainForm : Form {
     }
 
     private void ApplyRimsFromFile(object sender, EventArgs e) {
-        openDialogDelta.InitialDirectory = appDataPath + "\\TireTools\\Rims";
+        xfgRimOpenDialog.InitialDirectory = appDataPath + "\\TireTools\\Rims";
 
-        if (openDialogDelta.ShowDialog() == DialogResult.OK) {
-            String Path = openDialogDelta.FileName;
+        if (xfgRimOpenDialog.ShowDialog() == DialogResult.OK) {
+            String Path = xfgRimOpenDialog.FileName;
 
             try {
                 if (Process.GetProcessesByName("LFS").Length != 0) {

@@ -16,8 +16,8 @@ public partial class MainForm : Form
 				using (Stream input = File.Open(path, FileMode.Open, FileAccess.Read))
 				{
 					BinaryReader binaryReader = new BinaryReader(input);
-					// The layout is one Int32 for the rim size followed by six Singles, in the Bravo
-					// to Golf box order. A file shorter than 28 bytes raises EndOfStreamException,
+					// The layout is one Int32 for the rim size followed by six Singles, front width
+					// to rear rim. A file shorter than 28 bytes raises EndOfStreamException,
 					// which is shown, and the fields read before it keep their new values.
 					int num = binaryReader.ReadInt32();
 					// The value must lie within the track bar's Minimum and Maximum, or the setter
@@ -27,23 +27,23 @@ public partial class MainForm : Form
 					float num2 = binaryReader.ReadSingle();
 					// ToString uses the current culture, so the decimal separator depends on the
 					// system settings.
-					textBoxBravo.Text = num2.ToString();
-					textBoxBravo.Refresh();
+					textBoxFrontWidth.Text = num2.ToString();
+					textBoxFrontWidth.Refresh();
 					float num3 = binaryReader.ReadSingle();
-					textBoxCharlie.Text = num3.ToString();
-					textBoxCharlie.Refresh();
+					textBoxFrontProfile.Text = num3.ToString();
+					textBoxFrontProfile.Refresh();
 					float num4 = binaryReader.ReadSingle();
-					textBoxDelta.Text = num4.ToString();
-					textBoxDelta.Refresh();
+					textBoxFrontRim.Text = num4.ToString();
+					textBoxFrontRim.Refresh();
 					float num5 = binaryReader.ReadSingle();
-					textBoxEcho.Text = num5.ToString();
-					textBoxEcho.Refresh();
+					textBoxRearWidth.Text = num5.ToString();
+					textBoxRearWidth.Refresh();
 					float num6 = binaryReader.ReadSingle();
-					textBoxFoxtrot.Text = num6.ToString();
-					textBoxFoxtrot.Refresh();
+					textBoxRearProfile.Text = num6.ToString();
+					textBoxRearProfile.Refresh();
 					float num7 = binaryReader.ReadSingle();
-					textBoxGolf.Text = num7.ToString();
-					textBoxGolf.Refresh();
+					textBoxRearRim.Text = num7.ToString();
+					textBoxRearRim.Refresh();
 					binaryReader.Close();
 					input.Close();
 				}
@@ -57,10 +57,10 @@ public partial class MainForm : Form
 
 	private void SaveWheelsPosClick(object sender, EventArgs e)
 	{
-		saveDialogBravo.InitialDirectory = appDataPath + "\\TireTools\\WheelsPos";
-		if (saveDialogBravo.ShowDialog() == DialogResult.OK)
+		wheelsPosSaveDialog.InitialDirectory = appDataPath + "\\TireTools\\WheelsPos";
+		if (wheelsPosSaveDialog.ShowDialog() == DialogResult.OK)
 		{
-			string filename = saveDialogBravo.FileName;
+			string filename = wheelsPosSaveDialog.FileName;
 			try
 			{
 				using (Stream output = File.Open(filename, FileMode.Create, FileAccess.Write))
@@ -85,10 +85,10 @@ public partial class MainForm : Form
 
 	private void LoadWheelsPosClick(object sender, EventArgs e)
 	{
-		openDialogBravo.InitialDirectory = appDataPath + "\\TireTools\\WheelsPos";
-		if (openDialogBravo.ShowDialog() == DialogResult.OK)
+		wheelsPosOpenDialog.InitialDirectory = appDataPath + "\\TireTools\\WheelsPos";
+		if (wheelsPosOpenDialog.ShowDialog() == DialogResult.OK)
 		{
-			string path = openDialogBravo.FileName;
+			string path = wheelsPosOpenDialog.FileName;
 			try
 			{
 				using (Stream input = File.Open(path, FileMode.Open, FileAccess.Read))
@@ -129,10 +129,10 @@ public partial class MainForm : Form
 	private void LoadRimsOneClick(object sender, EventArgs e)
 	{
 		BinaryReader binaryReader;
-		openDialogDelta.InitialDirectory = appDataPath + "\\TireTools\\Rims";
-		if (openDialogDelta.ShowDialog() == DialogResult.OK)
+		xfgRimOpenDialog.InitialDirectory = appDataPath + "\\TireTools\\Rims";
+		if (xfgRimOpenDialog.ShowDialog() == DialogResult.OK)
 		{
-			string path = openDialogDelta.FileName;
+			string path = xfgRimOpenDialog.FileName;
 			try
 			{
 				// Rim data is only read and written while a process named "LFS" is running;
@@ -157,10 +157,10 @@ public partial class MainForm : Form
 	private void LoadRimsTwoClick(object sender, EventArgs e)
 	{
 		BinaryReader binaryReader;
-		openDialogCharlie.InitialDirectory = appDataPath + "\\TireTools\\Rims";
-		if (openDialogCharlie.ShowDialog() == DialogResult.OK)
+		xrgRimOpenDialog.InitialDirectory = appDataPath + "\\TireTools\\Rims";
+		if (xrgRimOpenDialog.ShowDialog() == DialogResult.OK)
 		{
-			string path = openDialogCharlie.FileName;
+			string path = xrgRimOpenDialog.FileName;
 			try
 			{
 				if (Process.GetProcessesByName("LFS").Length != 0)
@@ -180,10 +180,10 @@ public partial class MainForm : Form
 	private void LoadRimsThreeClick(object sender, EventArgs e)
 	{
 		BinaryReader binaryReader;
-		openDialogEcho.InitialDirectory = appDataPath + "\\TireTools\\Rims";
-		if (openDialogEcho.ShowDialog() == DialogResult.OK)
+		fbmRimOpenDialog.InitialDirectory = appDataPath + "\\TireTools\\Rims";
+		if (fbmRimOpenDialog.ShowDialog() == DialogResult.OK)
 		{
-			string path = openDialogEcho.FileName;
+			string path = fbmRimOpenDialog.FileName;
 			try
 			{
 				if (Process.GetProcessesByName("LFS").Length != 0)

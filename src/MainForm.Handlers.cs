@@ -10,9 +10,9 @@ public partial class MainForm : Form
 	private string appDataPath;
 	private MemoryHelper memoryHelper = new MemoryHelper();
 	// Set once the matching colour dialog has returned OK; never cleared.
-	private bool isRunning, isReady, isEnabled, isHidden, isVisible, isChanged, isSet, isArmed, isLocked, isActive;
-	// RunCalibrationSequence counts its steps here; Form.Width would resize the window.
-	private new int Width;
+	private bool frontTopColorPicked, smokeColorPicked, rearTopColorPicked, frontSideColorPicked, animatedColorOnePicked, animatedColorTwoPicked, animatedColorThreePicked, animatedColorFourPicked, rearSideColorPicked, tiresDecalsColorPicked;
+	// StepSmokeAnimation counts its steps here.
+	private int smokeAnimationStep;
 	// Used only by SaveCwsSettings and LoadCwsSettings (MainForm.CwsSettings.cs), which this window does not wire.
 	private TrackBar contrastTrackBar;
 	private RadioButton modeOneRadio, modeTwoRadio, modeThreeRadio;
@@ -26,42 +26,42 @@ public partial class MainForm : Form
 
 	private void CwsCheckedChanged(object sender, EventArgs e)
 	{
-		checkBoxMike.Text = checkBoxMike.Checked ? "ON" : "OFF";
+		checkBoxCws.Text = checkBoxCws.Checked ? "ON" : "OFF";
 	}
 
 	private void MainTimerTick(object sender, EventArgs e)
 	{
-		checkBoxLima.Text = checkBoxLima.Checked ? "ON" : "OFF";
-		buttonPapa.Enabled = checkBoxLima.Checked;
-		buttonQuebec.Enabled = checkBoxLima.Checked;
-		buttonRomeo.Enabled = checkBoxLima.Checked;
+		checkBoxRimsChanger.Text = checkBoxRimsChanger.Checked ? "ON" : "OFF";
+		buttonXrgRim.Enabled = checkBoxRimsChanger.Checked;
+		buttonFbmRim.Enabled = checkBoxRimsChanger.Checked;
+		buttonXfgRim.Enabled = checkBoxRimsChanger.Checked;
 
-		trackBarFoxtrot.Enabled = checkBoxJuliet.Checked;
-		trackBarEcho.Enabled = checkBoxJuliet.Checked;
-		trackBarHotel.Enabled = checkBoxJuliet.Checked;
-		trackBarGolf.Enabled = checkBoxJuliet.Checked;
-		buttonNovember.Enabled = checkBoxJuliet.Checked;
-		buttonOscar.Enabled = checkBoxJuliet.Checked;
+		trackBarFoxtrot.Enabled = checkBoxEditWheelsPos.Checked;
+		trackBarEcho.Enabled = checkBoxEditWheelsPos.Checked;
+		trackBarHotel.Enabled = checkBoxEditWheelsPos.Checked;
+		trackBarGolf.Enabled = checkBoxEditWheelsPos.Checked;
+		buttonLoadWheelsPos.Enabled = checkBoxEditWheelsPos.Checked;
+		buttonSaveWheelsPos.Enabled = checkBoxEditWheelsPos.Checked;
 		labelJuliet.Text = trackBarFoxtrot.Value.ToString();
 		labelKilo.Text = trackBarEcho.Value.ToString();
 		labelNovember.Text = trackBarHotel.Value.ToString();
 		labelOscar.Text = trackBarGolf.Value.ToString();
 
-		if (checkBoxCharlie.Checked)
+		if (checkBoxAnimatedSmoke.Checked)
 		{
-			timerOne.Start();
+			smokeAnimationTimer.Start();
 		}
 		else
 		{
-			timerOne.Stop();
-			timerTwo.Stop();
-			timerThree.Stop();
-			timerFour.Stop();
-			timerFive.Stop();
+			smokeAnimationTimer.Stop();
+			animatedColorTimerOne.Stop();
+			animatedColorTimerTwo.Stop();
+			animatedColorTimerThree.Stop();
+			animatedColorTimerFour.Stop();
 		}
 
 		Process[] processes = Process.GetProcessesByName("LFS");
-		statusLabelD.Text = processes.Length != 0 ? "LFS is running" : "LFS is not running";
+		statusLabelLfs.Text = processes.Length != 0 ? "LFS is running" : "LFS is not running";
 		if (processes.Length == 0)
 		{
 			return;
@@ -70,47 +70,47 @@ public partial class MainForm : Form
 		memoryHelper.OpenProcess();
 
 		int smokeMod;
-		if (int.TryParse(textBoxAlpha.Text, out smokeMod))
+		if (int.TryParse(textBoxSmokeMod.Text, out smokeMod))
 		{
 			memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot01, 4U, BitConverter.GetBytes(smokeMod));
 		}
-		if (isReady && !checkBoxCharlie.Checked)
+		if (smokeColorPicked && !checkBoxAnimatedSmoke.Checked)
 		{
-			WriteColor(ConstantHolder.LookupValues.Slot02, colorDialogSeven);
+			WriteColor(ConstantHolder.LookupValues.Slot02, smokeColorDialog);
 		}
-		WriteCheckBox(ConstantHolder.LookupValues.Slot03, checkBoxAlpha);
-		WriteCheckBox(ConstantHolder.LookupValues.Slot04, checkBoxBravo);
-		WriteCheckBox(ConstantHolder.LookupValues.Slot05, checkBoxDelta);
-		if (isRunning)
+		WriteCheckBox(ConstantHolder.LookupValues.Slot03, checkBoxSmokeOnColdTires);
+		WriteCheckBox(ConstantHolder.LookupValues.Slot04, checkBoxInstantTireMarks);
+		WriteCheckBox(ConstantHolder.LookupValues.Slot05, checkBoxSlickMod);
+		if (frontTopColorPicked)
 		{
-			WriteColor(ConstantHolder.LookupValues.Slot06, colorDialogOne);
+			WriteColor(ConstantHolder.LookupValues.Slot06, frontTopColorDialog);
 		}
-		if (isHidden)
+		if (frontSideColorPicked)
 		{
-			WriteColor(ConstantHolder.LookupValues.Slot07, colorDialogSix);
+			WriteColor(ConstantHolder.LookupValues.Slot07, frontSideColorDialog);
 		}
-		if (isEnabled)
+		if (rearTopColorPicked)
 		{
-			WriteColor(ConstantHolder.LookupValues.Slot08, colorDialogTwo);
+			WriteColor(ConstantHolder.LookupValues.Slot08, rearTopColorDialog);
 		}
-		if (isLocked)
+		if (rearSideColorPicked)
 		{
-			WriteColor(ConstantHolder.LookupValues.Slot09, colorDialogEight);
+			WriteColor(ConstantHolder.LookupValues.Slot09, rearSideColorDialog);
 		}
-		if (isActive)
+		if (tiresDecalsColorPicked)
 		{
-			WriteColor(ConstantHolder.LookupValues.Slot10, colorDialogNine);
+			WriteColor(ConstantHolder.LookupValues.Slot10, tiresDecalsColorDialog);
 		}
 
 		// The same layouts as the .cws and .wpos files.
-		TextBox[] sizeBoxes = { textBoxBravo, textBoxCharlie, textBoxDelta, textBoxEcho, textBoxFoxtrot, textBoxGolf };
+		TextBox[] sizeBoxes = { textBoxFrontWidth, textBoxFrontProfile, textBoxFrontRim, textBoxRearWidth, textBoxRearProfile, textBoxRearRim };
 		float[] sizes = new float[sizeBoxes.Length];
 		bool sizesParse = true;
 		for (int i = 0; i < sizeBoxes.Length; i++)
 		{
 			sizesParse &= float.TryParse(sizeBoxes[i].Text, out sizes[i]);
 		}
-		if (checkBoxMike.Checked && sizesParse)
+		if (checkBoxCws.Checked && sizesParse)
 		{
 			MemoryStream record = new MemoryStream();
 			BinaryWriter writer = new BinaryWriter(record);
@@ -121,7 +121,7 @@ public partial class MainForm : Form
 			}
 			memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot11, 28U, record.ToArray());
 		}
-		if (checkBoxJuliet.Checked)
+		if (checkBoxEditWheelsPos.Checked)
 		{
 			MemoryStream positions = new MemoryStream();
 			BinaryWriter writer = new BinaryWriter(positions);
@@ -149,27 +149,27 @@ public partial class MainForm : Form
 		checkBox.Checked = !checkBox.Checked;
 	}
 
-	private void pickColorOne_Click(object sender, EventArgs e)
+	private void pickFrontTopColor_Click(object sender, EventArgs e)
 	{
-		if (colorDialogOne.ShowDialog() == DialogResult.OK)
+		if (frontTopColorDialog.ShowDialog() == DialogResult.OK)
 		{
-			isRunning = true;
+			frontTopColorPicked = true;
 		}
 	}
 
-	private void pickColorSeven_Click(object sender, EventArgs e)
+	private void pickSmokeColor_Click(object sender, EventArgs e)
 	{
-		if (colorDialogSeven.ShowDialog() == DialogResult.OK)
+		if (smokeColorDialog.ShowDialog() == DialogResult.OK)
 		{
-			isReady = true;
+			smokeColorPicked = true;
 		}
 	}
 
-	private void pickColorTwo_Click(object sender, EventArgs e)
+	private void pickRearTopColor_Click(object sender, EventArgs e)
 	{
-		if (colorDialogTwo.ShowDialog() == DialogResult.OK)
+		if (rearTopColorDialog.ShowDialog() == DialogResult.OK)
 		{
-			isEnabled = true;
+			rearTopColorPicked = true;
 		}
 	}
 
@@ -177,11 +177,11 @@ public partial class MainForm : Form
 	{
 	}
 
-	private void pickColorSix_Click(object sender, EventArgs e)
+	private void pickFrontSideColor_Click(object sender, EventArgs e)
 	{
-		if (colorDialogSix.ShowDialog() == DialogResult.OK)
+		if (frontSideColorDialog.ShowDialog() == DialogResult.OK)
 		{
-			isHidden = true;
+			frontSideColorPicked = true;
 		}
 	}
 
@@ -197,7 +197,7 @@ public partial class MainForm : Form
 		new Thread(new ThreadStart(ShowAboutBox)).Start();
 	}
 
-	private void applyColorPicker_Click(object sender, EventArgs e)
+	private void applyAnimatedColorOne_Tick(object sender, EventArgs e)
 	{
 		byte[] colorBytes = null;
 		// Only the first process named LFS is used. With none running, nothing is written and the
@@ -207,10 +207,10 @@ public partial class MainForm : Form
 		{
 			memoryHelper.TargetProcess = processes[0];
 			memoryHelper.OpenProcess();
-			if (isVisible)
+			if (animatedColorOnePicked)
 			{
-				buttonIndia.BackColor = ColorPicker.Color;
-				System.Drawing.Color color = ColorPicker.Color;
+				buttonAnimatedColorOne.BackColor = animatedColorDialogOne.Color;
+				System.Drawing.Color color = animatedColorDialogOne.Color;
 				// The colour goes out as three bytes in R, G, B order, which matches the 3-byte
 				// write. The alpha channel is dropped.
 				colorBytes = new byte[]
@@ -224,7 +224,7 @@ public partial class MainForm : Form
 		}
 	}
 
-	private void applyColorThree_Click(object sender, EventArgs e)
+	private void applyAnimatedColorTwo_Tick(object sender, EventArgs e)
 	{
 		byte[] colorBytes = null;
 		Process[] processes = Process.GetProcessesByName("LFS");
@@ -232,10 +232,10 @@ public partial class MainForm : Form
 		{
 			memoryHelper.TargetProcess = processes[0];
 			memoryHelper.OpenProcess();
-			if (isChanged)
+			if (animatedColorTwoPicked)
 			{
-				buttonHotel.BackColor = colorDialogThree.Color;
-				Color color = colorDialogThree.Color;
+				buttonAnimatedColorTwo.BackColor = animatedColorDialogTwo.Color;
+				Color color = animatedColorDialogTwo.Color;
 				colorBytes = new byte[]
 				{
 					color.R,
@@ -247,7 +247,7 @@ public partial class MainForm : Form
 		}
 	}
 
-	private void applyColorFour_Click(object sender, EventArgs e)
+	private void applyAnimatedColorThree_Tick(object sender, EventArgs e)
 	{
 		byte[] colorBytes = null;
 		Process[] processes = Process.GetProcessesByName("LFS");
@@ -255,10 +255,10 @@ public partial class MainForm : Form
 		{
 			memoryHelper.TargetProcess = processes[0];
 			memoryHelper.OpenProcess();
-			if (isSet)
+			if (animatedColorThreePicked)
 			{
-				buttonGolf.BackColor = colorDialogFour.Color;
-				Color color = colorDialogFour.Color;
+				buttonAnimatedColorThree.BackColor = animatedColorDialogThree.Color;
+				Color color = animatedColorDialogThree.Color;
 				colorBytes = new byte[]
 				{
 					color.R,
@@ -270,7 +270,7 @@ public partial class MainForm : Form
 		}
 	}
 
-	private void applyColorFive_Click(object sender, EventArgs e)
+	private void applyAnimatedColorFour_Tick(object sender, EventArgs e)
 	{
 		byte[] colorBytes = null;
 		Process[] processes = Process.GetProcessesByName("LFS");
@@ -278,10 +278,10 @@ public partial class MainForm : Form
 		{
 			memoryHelper.TargetProcess = processes[0];
 			memoryHelper.OpenProcess();
-			if (isArmed)
+			if (animatedColorFourPicked)
 			{
-				buttonFoxtrot.BackColor = colorDialogFive.Color;
-				Color color = colorDialogFive.Color;
+				buttonAnimatedColorFour.BackColor = animatedColorDialogFour.Color;
+				Color color = animatedColorDialogFour.Color;
 				colorBytes = new byte[]
 				{
 					color.R,
@@ -293,52 +293,52 @@ public partial class MainForm : Form
 		}
 	}
 
-	private void pickColorPicker_Click(object sender, EventArgs e)
+	private void pickAnimatedColorOne_Click(object sender, EventArgs e)
 	{
 		// The flag is set only on OK, so cancelling the dialog keeps any earlier choice.
-		if (ColorPicker.ShowDialog() == DialogResult.OK)
+		if (animatedColorDialogOne.ShowDialog() == DialogResult.OK)
 		{
-			isVisible = true;
+			animatedColorOnePicked = true;
 		}
 	}
 
-	private void pickColorThree_Click(object sender, EventArgs e)
+	private void pickAnimatedColorTwo_Click(object sender, EventArgs e)
 	{
-		if (colorDialogThree.ShowDialog() == DialogResult.OK)
+		if (animatedColorDialogTwo.ShowDialog() == DialogResult.OK)
 		{
-			isChanged = true;
+			animatedColorTwoPicked = true;
 		}
 	}
 
-	private void pickColorFour_Click(object sender, EventArgs e)
+	private void pickAnimatedColorThree_Click(object sender, EventArgs e)
 	{
-		if (colorDialogFour.ShowDialog() == DialogResult.OK)
+		if (animatedColorDialogThree.ShowDialog() == DialogResult.OK)
 		{
-			isSet = true;
+			animatedColorThreePicked = true;
 		}
 	}
 
-	private void pickColorFive_Click(object sender, EventArgs e)
+	private void pickAnimatedColorFour_Click(object sender, EventArgs e)
 	{
-		if (colorDialogFive.ShowDialog() == DialogResult.OK)
+		if (animatedColorDialogFour.ShowDialog() == DialogResult.OK)
 		{
-			isArmed = true;
+			animatedColorFourPicked = true;
 		}
 	}
 
-	private void pickColorEight_Click(object sender, EventArgs e)
+	private void pickRearSideColor_Click(object sender, EventArgs e)
 	{
-		if (colorDialogEight.ShowDialog() == DialogResult.OK)
+		if (rearSideColorDialog.ShowDialog() == DialogResult.OK)
 		{
-			isLocked = true;
+			rearSideColorPicked = true;
 		}
 	}
 
-	private void pickColorNine_Click(object sender, EventArgs e)
+	private void pickTiresDecalsColor_Click(object sender, EventArgs e)
 	{
-		if (colorDialogNine.ShowDialog() == DialogResult.OK)
+		if (tiresDecalsColorDialog.ShowDialog() == DialogResult.OK)
 		{
-			isActive = true;
+			tiresDecalsColorPicked = true;
 		}
 	}
 
@@ -360,27 +360,27 @@ public partial class MainForm : Form
 
 	private void exportButton_Click(object sender, EventArgs e)
 	{
-		saveDialogAlpha.InitialDirectory = string.Concat(appDataPath, "\\TireTools\\CWS");
+		cwsSaveDialog.InitialDirectory = string.Concat(appDataPath, "\\TireTools\\CWS");
 		// The default name is built from the six size boxes, so 205, 55, 16, 225, 45 and 17 give
 		// "F_205^55R16-R_225^45R17".
-		saveDialogAlpha.FileName = string.Concat(new string[]
+		cwsSaveDialog.FileName = string.Concat(new string[]
 		{
 			"F_",
-			textBoxBravo.Text,
+			textBoxFrontWidth.Text,
 			"^",
-			textBoxCharlie.Text,
+			textBoxFrontProfile.Text,
 			"R",
-			textBoxDelta.Text,
+			textBoxFrontRim.Text,
 			"-R_",
-			textBoxEcho.Text,
+			textBoxRearWidth.Text,
 			"^",
-			textBoxFoxtrot.Text,
+			textBoxRearProfile.Text,
 			"R",
-			textBoxGolf.Text
+			textBoxRearRim.Text
 		});
-		if (saveDialogAlpha.ShowDialog() == DialogResult.OK)
+		if (cwsSaveDialog.ShowDialog() == DialogResult.OK)
 		{
-			string fileName = saveDialogAlpha.FileName;
+			string fileName = cwsSaveDialog.FileName;
 			try
 			{
 				using (FileStream fileStream = new FileStream(fileName, FileMode.Create, FileAccess.Write))
@@ -389,12 +389,12 @@ public partial class MainForm : Form
 					// the file name, little-endian as BinaryWriter always writes.
 					BinaryWriter binaryWriter = new BinaryWriter(fileStream);
 					binaryWriter.Write(Convert.ToInt32(rimSizeTrack.Value));
-					binaryWriter.Write(Convert.ToSingle(textBoxBravo.Text));
-					binaryWriter.Write(Convert.ToSingle(textBoxCharlie.Text));
-					binaryWriter.Write(Convert.ToSingle(textBoxDelta.Text));
-					binaryWriter.Write(Convert.ToSingle(textBoxEcho.Text));
-					binaryWriter.Write(Convert.ToSingle(textBoxFoxtrot.Text));
-					binaryWriter.Write(Convert.ToSingle(textBoxGolf.Text));
+					binaryWriter.Write(Convert.ToSingle(textBoxFrontWidth.Text));
+					binaryWriter.Write(Convert.ToSingle(textBoxFrontProfile.Text));
+					binaryWriter.Write(Convert.ToSingle(textBoxFrontRim.Text));
+					binaryWriter.Write(Convert.ToSingle(textBoxRearWidth.Text));
+					binaryWriter.Write(Convert.ToSingle(textBoxRearProfile.Text));
+					binaryWriter.Write(Convert.ToSingle(textBoxRearRim.Text));
 					// Closing the writer also closes fileStream, so the second Close has nothing left
 					// to do.
 					binaryWriter.Close();

@@ -6,12 +6,12 @@ public partial class MainForm : System.Windows.Forms.Form
 	private void OnLoadRimClick(object sender, EventArgs e)
 	{
 		// Starts the picker in TireTools\Rims under appDataPath.
-		openDialogCharlie.InitialDirectory = appDataPath + "\\TireTools\\Rims";
-		if (openDialogCharlie.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+		xrgRimOpenDialog.InitialDirectory = appDataPath + "\\TireTools\\Rims";
+		if (xrgRimOpenDialog.ShowDialog() != System.Windows.Forms.DialogResult.OK)
 		{
 			return;
 		}
-		string fileName = openDialogCharlie.FileName;
+		string fileName = xrgRimOpenDialog.FileName;
 		try
 		{
 			// Nothing is read or written unless a process named LFS is running; otherwise the
@@ -34,12 +34,12 @@ public partial class MainForm : System.Windows.Forms.Form
 
 	private void OnImportRimClick(object sender, EventArgs e)
 	{
-		openDialogEcho.InitialDirectory = appDataPath + "\\TireTools\\Rims";
-		if (openDialogEcho.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+		fbmRimOpenDialog.InitialDirectory = appDataPath + "\\TireTools\\Rims";
+		if (fbmRimOpenDialog.ShowDialog() != System.Windows.Forms.DialogResult.OK)
 		{
 			return;
 		}
-		string fileName = openDialogEcho.FileName;
+		string fileName = fbmRimOpenDialog.FileName;
 		try
 		{
 			if (Process.GetProcessesByName("LFS").Length == 0)

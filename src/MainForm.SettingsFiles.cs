@@ -45,23 +45,23 @@ public partial class MainForm : System.Windows.Forms.Form
 					float SPr = br.ReadSingle();
 	                // ToString uses the current culture, so the decimal separator depends on the
 	                // machine.
-	                textBoxBravo.Text = SPr.ToString();
-	                textBoxBravo.Refresh();
+	                textBoxFrontWidth.Text = SPr.ToString();
+	                textBoxFrontWidth.Refresh();
 					float DCh =  br.ReadSingle();
-					textBoxCharlie.Text = DCh.ToString();
-	                textBoxCharlie.Refresh();
+					textBoxFrontProfile.Text = DCh.ToString();
+	                textBoxFrontProfile.Refresh();
 					float Str = br.ReadSingle();
-					textBoxDelta.Text = Str.ToString();
-	                textBoxDelta.Refresh();
+					textBoxFrontRim.Text = Str.ToString();
+	                textBoxFrontRim.Refresh();
 					float Rbr = br.ReadSingle();
-					textBoxEcho.Text = Rbr.ToString();
-	                textBoxEcho.Refresh();
+					textBoxRearWidth.Text = Rbr.ToString();
+	                textBoxRearWidth.Refresh();
 					float Cap = br.ReadSingle();
-					textBoxFoxtrot.Text = Cap.ToString();
-	                textBoxFoxtrot.Refresh();
+					textBoxRearProfile.Text = Cap.ToString();
+	                textBoxRearProfile.Refresh();
 					float MSteer = br.ReadSingle();
-					textBoxGolf.Text = MSteer.ToString();
-					textBoxGolf.Refresh();
+					textBoxRearRim.Text = MSteer.ToString();
+					textBoxRearRim.Refresh();
 
 					br.Close();
 					fs.Close();
@@ -78,10 +78,10 @@ public partial class MainForm : System.Windows.Forms.Form
 
 	private void btnSaveAsPRD_Click(object sender, EventArgs e)
 	{
-        saveDialogBravo.InitialDirectory = appDataPath + "\\TireTools\\WheelsPos";
-		while (saveDialogBravo.ShowDialog() == DialogResult.OK)
+        wheelsPosSaveDialog.InitialDirectory = appDataPath + "\\TireTools\\WheelsPos";
+		while (wheelsPosSaveDialog.ShowDialog() == DialogResult.OK)
 		{
-			string FileAddress = saveDialogBravo.FileName;
+			string FileAddress = wheelsPosSaveDialog.FileName;
 			try
 			{
 				// Create overwrites an existing file. Four Int32 values, 16 bytes, are written in
@@ -108,10 +108,10 @@ public partial class MainForm : System.Windows.Forms.Form
 
 	private void OnLoadWheelsPosClicked(object sender, EventArgs e)
 	{
-        openDialogBravo.InitialDirectory = appDataPath + "\\TireTools\\WheelsPos";
-		while (openDialogBravo.ShowDialog() == DialogResult.OK)
+        wheelsPosOpenDialog.InitialDirectory = appDataPath + "\\TireTools\\WheelsPos";
+		while (wheelsPosOpenDialog.ShowDialog() == DialogResult.OK)
 		{
-			string FileAddress = openDialogBravo.FileName;
+			string FileAddress = wheelsPosOpenDialog.FileName;
 			try
 			{
 				using (FileStream fs = new FileStream(FileAddress, FileMode.Open, FileAccess.Read))

@@ -13,30 +13,29 @@ public partial class MainForm : System.Windows.Forms.Form
     }
 
     /// <summary>
-    /// These flags are only ever set to true. Cancelling a dialog leaves the flag as it was. The
-    /// flag names do not follow the method names, so check the pairing before renaming.
+    /// These flags are only ever set to true. Cancelling a dialog leaves the flag as it was.
     /// </summary>
     private void ConfirmFirstOption(object sender, System.EventArgs e)
     {
-        if (this.colorDialogOne.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+        if (this.frontTopColorDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
         {
-            this.isRunning = true;
+            this.frontTopColorPicked = true;
         }
     }
 
     private void ConfirmSecondOption(object sender, System.EventArgs e)
     {
-        if (this.colorDialogSeven.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+        if (this.smokeColorDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
         {
-            this.isReady = true;
+            this.smokeColorPicked = true;
         }
     }
 
     private void ConfirmThirdOption(object sender, System.EventArgs e)
     {
-        if (this.colorDialogTwo.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+        if (this.rearTopColorDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
         {
-            this.isEnabled = true;
+            this.rearTopColorPicked = true;
         }
     }
 
@@ -46,9 +45,9 @@ public partial class MainForm : System.Windows.Forms.Form
 
     private void ConfirmFourthOption(object sender, System.EventArgs e)
     {
-        if (this.colorDialogSix.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+        if (this.frontSideColorDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
         {
-            this.isHidden = true;
+            this.frontSideColorPicked = true;
         }
     }
 
@@ -76,10 +75,10 @@ public partial class MainForm : System.Windows.Forms.Form
             this.memoryHelper.TargetProcess = processesByName[0];
             this.memoryHelper.OpenProcess();
             // This flag is set only by ConfirmFifthOption, after its dialog returns OK.
-            if (this.isVisible)
+            if (this.animatedColorOnePicked)
             {
-                this.buttonIndia.BackColor = this.ColorPicker.Color;
-                Color color = this.ColorPicker.Color;
+                this.buttonAnimatedColorOne.BackColor = this.animatedColorDialogOne.Color;
+                Color color = this.animatedColorDialogOne.Color;
                 // Three bytes in R, G, B order, with alpha not written. For example, (255, 128, 0)
                 // goes out as FF 80 00.
                 byte[] data = new byte[] { color.R, color.G, color.B };
@@ -96,10 +95,10 @@ public partial class MainForm : System.Windows.Forms.Form
             this.memoryHelper.TargetProcess = processesByName[0];
             this.memoryHelper.OpenProcess();
             // This flag is set only by ConfirmSixthOption, after its dialog returns OK.
-            if (this.isChanged)
+            if (this.animatedColorTwoPicked)
             {
-                this.buttonHotel.BackColor = this.colorDialogThree.Color;
-                Color color = this.colorDialogThree.Color;
+                this.buttonAnimatedColorTwo.BackColor = this.animatedColorDialogTwo.Color;
+                Color color = this.animatedColorDialogTwo.Color;
                 byte[] data = new byte[] { color.R, color.G, color.B };
                 this.memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot02, 3u, data);
             }
@@ -114,10 +113,10 @@ public partial class MainForm : System.Windows.Forms.Form
             this.memoryHelper.TargetProcess = processesByName[0];
             this.memoryHelper.OpenProcess();
             // This flag is set only by ConfirmSeventhOption, after its dialog returns OK.
-            if (this.isSet)
+            if (this.animatedColorThreePicked)
             {
-                this.buttonGolf.BackColor = this.colorDialogFour.Color;
-                Color color = this.colorDialogFour.Color;
+                this.buttonAnimatedColorThree.BackColor = this.animatedColorDialogThree.Color;
+                Color color = this.animatedColorDialogThree.Color;
                 byte[] data = new byte[] { color.R, color.G, color.B };
                 this.memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot02, 3u, data);
             }
@@ -132,10 +131,10 @@ public partial class MainForm : System.Windows.Forms.Form
             this.memoryHelper.TargetProcess = processesByName[0];
             this.memoryHelper.OpenProcess();
             // This flag is set only by ConfirmEighthOption, after its dialog returns OK.
-            if (this.isArmed)
+            if (this.animatedColorFourPicked)
             {
-                this.buttonFoxtrot.BackColor = this.colorDialogFive.Color;
-                Color color = this.colorDialogFive.Color;
+                this.buttonAnimatedColorFour.BackColor = this.animatedColorDialogFour.Color;
+                Color color = this.animatedColorDialogFour.Color;
                 byte[] data = new byte[] { color.R, color.G, color.B };
                 this.memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot02, 3u, data);
             }
@@ -144,93 +143,94 @@ public partial class MainForm : System.Windows.Forms.Form
 
     private void ConfirmFifthOption(object sender, System.EventArgs e)
     {
-        if (this.ColorPicker.ShowDialog() == DialogResult.OK)
+        if (this.animatedColorDialogOne.ShowDialog() == DialogResult.OK)
         {
-            this.isVisible = true;
+            this.animatedColorOnePicked = true;
         }
     }
 
     private void ConfirmSixthOption(object sender, System.EventArgs e)
     {
-        if (this.colorDialogThree.ShowDialog() == DialogResult.OK)
+        if (this.animatedColorDialogTwo.ShowDialog() == DialogResult.OK)
         {
-            this.isChanged = true;
+            this.animatedColorTwoPicked = true;
         }
     }
 
     private void ConfirmSeventhOption(object sender, System.EventArgs e)
     {
-        if (this.colorDialogFour.ShowDialog() == DialogResult.OK)
+        if (this.animatedColorDialogThree.ShowDialog() == DialogResult.OK)
         {
-            this.isSet = true;
+            this.animatedColorThreePicked = true;
         }
     }
 
     private void ConfirmEighthOption(object sender, System.EventArgs e)
     {
-        if (this.colorDialogFive.ShowDialog() == DialogResult.OK)
+        if (this.animatedColorDialogFour.ShowDialog() == DialogResult.OK)
         {
-            this.isArmed = true;
+            this.animatedColorFourPicked = true;
         }
     }
 
     private void ConfirmNinthOption(object sender, System.EventArgs e)
     {
-        if (this.colorDialogEight.ShowDialog() == DialogResult.OK)
+        if (this.rearSideColorDialog.ShowDialog() == DialogResult.OK)
         {
-            this.isLocked = true;
+            this.rearSideColorPicked = true;
         }
     }
 
     private void ConfirmTenthOption(object sender, System.EventArgs e)
     {
-        if (this.colorDialogNine.ShowDialog() == DialogResult.OK)
+        if (this.tiresDecalsColorDialog.ShowDialog() == DialogResult.OK)
         {
-            this.isActive = true;
+            this.tiresDecalsColorPicked = true;
         }
     }
 
     /// <summary>
-    /// Called repeatedly with Width as a step counter. Each call starts the one timer whose band,
-    /// scaled by trackBarCharlie.Value, holds Width, stops the others, then advances Width by one.
+    /// Called repeatedly with smokeAnimationStep as a step counter. Each call starts the one timer
+    /// whose band, scaled by trackBarSmokeInterval.Value, holds smokeAnimationStep, stops the
+    /// others, then advances smokeAnimationStep by one.
     /// </summary>
-    private void RunCalibrationSequence(object sender, System.EventArgs e)
+    private void StepSmokeAnimation(object sender, System.EventArgs e)
     {
         BitRotator mixer = new BitRotator(907724802u);
 
-        // With trackBarCharlie.Value at 4, this first band is Width 0 through 20. At a value of 0
-        // every bound is 0, so the wrap below fires on every call and Width always ends at 1.
-        if (this.Width >= 0 && this.Width <= 5 * this.trackBarCharlie.Value)
+        // With trackBarSmokeInterval.Value at 4, this first band is steps 0 through 20. At a value
+        // of 0 every bound is 0, so the wrap below fires on every call and the step always ends at 1.
+        if (this.smokeAnimationStep >= 0 && this.smokeAnimationStep <= 5 * this.trackBarSmokeInterval.Value)
         {
             mixer.jc(0, 3452116483u);
-            this.timerTwo.Start();
+            this.animatedColorTimerOne.Start();
         }
         else
         {
             mixer.jc(8, 3452116483u);
-            this.timerTwo.Stop();
+            this.animatedColorTimerOne.Stop();
         }
 
         // Keep the mixer calls on each branch where they are, because every later band bound is
         // computed from mixer after them.
         mixer.jc(6, 1387733366u);
-        if (this.Width >= 5 * this.trackBarCharlie.Value
-            && this.Width <= Module1.bd<int>(289750336u ^ mixer.jc(8, 0u)) * this.trackBarCharlie.Value)
+        if (this.smokeAnimationStep >= 5 * this.trackBarSmokeInterval.Value
+            && this.smokeAnimationStep <= Module1.bd<int>(289750336u ^ mixer.jc(8, 0u)) * this.trackBarSmokeInterval.Value)
         {
             mixer.jc(8, 211809699u);
-            this.timerThree.Start();
+            this.animatedColorTimerTwo.Start();
         }
         else
         {
             mixer.jc(0, 211809699u);
-            this.timerThree.Stop();
+            this.animatedColorTimerTwo.Stop();
         }
 
-        if (this.Width >= Module1.be<int>(1948904475u ^ mixer.jc(1, 3667151166u)) * this.trackBarCharlie.Value
-            && this.Width <= Module1.bd<int>(3600611463u ^ mixer.jc(4, 0u)) * this.trackBarCharlie.Value)
+        if (this.smokeAnimationStep >= Module1.be<int>(1948904475u ^ mixer.jc(1, 3667151166u)) * this.trackBarSmokeInterval.Value
+            && this.smokeAnimationStep <= Module1.bd<int>(3600611463u ^ mixer.jc(4, 0u)) * this.trackBarSmokeInterval.Value)
         {
             mixer = new BitRotator(4098429027u);
-            this.timerFour.Start();
+            this.animatedColorTimerThree.Start();
         }
         else
         {
@@ -238,22 +238,22 @@ public partial class MainForm : System.Windows.Forms.Form
             mixer.jc(137, 1366099747u);
             mixer.jc(134, 3119166595u);
             mixer.jc(139, 3325177315u);
-            this.timerFour.Stop();
+            this.animatedColorTimerThree.Stop();
         }
 
         mixer.jc(7, 1623778410u);
         mixer.jc(5, 72071702u);
         mixer.jc(2, 241043418u);
         bool fifthStage = false;
-        if (this.Width >= Module1.ba<int>(3002675140u ^ mixer.jc(0, 3813627610u)) * this.trackBarCharlie.Value)
+        if (this.smokeAnimationStep >= Module1.ba<int>(3002675140u ^ mixer.jc(0, 3813627610u)) * this.trackBarSmokeInterval.Value)
         {
             mixer = new BitRotator(3401107705u);
-            fifthStage = this.Width <= Module1.bc<int>(1676511853u ^ mixer.jc(9, 0u)) * this.trackBarCharlie.Value;
+            fifthStage = this.smokeAnimationStep <= Module1.bc<int>(1676511853u ^ mixer.jc(9, 0u)) * this.trackBarSmokeInterval.Value;
         }
         if (fifthStage)
         {
             mixer = new BitRotator(2333391566u);
-            this.timerFive.Start();
+            this.animatedColorTimerFour.Start();
         }
         else
         {
@@ -261,16 +261,16 @@ public partial class MainForm : System.Windows.Forms.Form
             mixer.jc(133, 4104616526u);
             mixer.jc(134, 2333961742u);
             mixer.jc(139, 3026524622u);
-            this.timerFive.Stop();
+            this.animatedColorTimerFour.Stop();
         }
 
-        // Wraps the counter. Once Width reaches the top bound it is set to 0, and the increment
+        // Wraps the counter. Once the step reaches the top bound it is set to 0, and the increment
         // below leaves it at 1.
-        if (this.Width >= Module1.ba<int>(2100834659u ^ mixer.jc(5, 3786386842u)) * this.trackBarCharlie.Value)
+        if (this.smokeAnimationStep >= Module1.ba<int>(2100834659u ^ mixer.jc(5, 3786386842u)) * this.trackBarSmokeInterval.Value)
         {
-            this.Width = 0;
+            this.smokeAnimationStep = 0;
         }
-        this.Width++;
+        this.smokeAnimationStep++;
     }
 
     private void IdleHandlerTwo(object sender, System.EventArgs e)
@@ -292,12 +292,12 @@ public partial class MainForm : System.Windows.Forms.Form
     private void ExportSettingsFile(object sender, System.EventArgs e)
     {
         string fileName = string.Empty;
-        this.saveDialogAlpha.InitialDirectory = this.appDataPath + "\\TireTools\\CWS";
+        this.cwsSaveDialog.InitialDirectory = this.appDataPath + "\\TireTools\\CWS";
         // The default name is built from the six size fields. For example, 205, 55, 16, 225, 50
         // and 17 give "F_205^55R16-R_225^50R17".
-        this.saveDialogAlpha.FileName = string.Concat(new string[] { "F_", this.textBoxBravo.Text, "^", this.textBoxCharlie.Text, "R", this.textBoxDelta.Text, "-R_", this.textBoxEcho.Text, "^", this.textBoxFoxtrot.Text, "R", this.textBoxGolf.Text });
-        if (this.saveDialogAlpha.ShowDialog() != DialogResult.OK) { return; }
-        fileName = this.saveDialogAlpha.FileName;
+        this.cwsSaveDialog.FileName = string.Concat(new string[] { "F_", this.textBoxFrontWidth.Text, "^", this.textBoxFrontProfile.Text, "R", this.textBoxFrontRim.Text, "-R_", this.textBoxRearWidth.Text, "^", this.textBoxRearProfile.Text, "R", this.textBoxRearRim.Text });
+        if (this.cwsSaveDialog.ShowDialog() != DialogResult.OK) { return; }
+        fileName = this.cwsSaveDialog.FileName;
         try
         {
             using (FileStream output = new FileStream(fileName, FileMode.Create, FileAccess.Write))
@@ -308,12 +308,12 @@ public partial class MainForm : System.Windows.Forms.Form
                 writer.Write(this.rimSizeTrack.Value);
                 // A field that does not parse as a float throws here, after the file has been
                 // created. The error is shown below.
-                writer.Write(float.Parse(this.textBoxBravo.Text));
-                writer.Write(float.Parse(this.textBoxCharlie.Text));
-                writer.Write(float.Parse(this.textBoxDelta.Text));
-                writer.Write(float.Parse(this.textBoxEcho.Text));
-                writer.Write(float.Parse(this.textBoxFoxtrot.Text));
-                writer.Write(float.Parse(this.textBoxGolf.Text));
+                writer.Write(float.Parse(this.textBoxFrontWidth.Text));
+                writer.Write(float.Parse(this.textBoxFrontProfile.Text));
+                writer.Write(float.Parse(this.textBoxFrontRim.Text));
+                writer.Write(float.Parse(this.textBoxRearWidth.Text));
+                writer.Write(float.Parse(this.textBoxRearProfile.Text));
+                writer.Write(float.Parse(this.textBoxRearRim.Text));
                 writer.Close();
                 output.Close();
             }

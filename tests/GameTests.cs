@@ -31,9 +31,9 @@ public class GameTests
 		using (var game = new Game())
 		using (var w = new Window())
 		{
-			w.Get<CheckBox>("checkBoxLima").Checked = true;
+			w.Get<CheckBox>("checkBoxRimsChanger").Checked = true;
 			Window.Pump(60);
-			foreach (var rim in new[] { Tuple.Create("buttonRomeo", "openDialogDelta", 12), Tuple.Create("buttonPapa", "openDialogCharlie", 13), Tuple.Create("buttonQuebec", "openDialogEcho", 14) })
+			foreach (var rim in new[] { Tuple.Create("buttonXfgRim", "xfgRimOpenDialog", 12), Tuple.Create("buttonXrgRim", "xrgRimOpenDialog", 13), Tuple.Create("buttonFbmRim", "fbmRimOpenDialog", 14) })
 			{
 				byte[] file = Enumerable.Range(0, 4096).Select(i => (byte)(i * rim.Item3 + 1)).ToArray();
 				w.Open(rim.Item1, rim.Item2, w.Write(rim.Item1 + ".cem", file));
@@ -48,7 +48,7 @@ public class GameTests
 		using (var game = new Game())
 		using (var w = new Window())
 		{
-			var buttons = new[] { Tuple.Create("buttonBravo", "colorDialogOne", 6), Tuple.Create("buttonJuliet", "colorDialogSix", 7), Tuple.Create("buttonAlpha", "colorDialogTwo", 8), Tuple.Create("buttonSierra", "colorDialogEight", 9), Tuple.Create("buttonEcho", "colorDialogNine", 10), Tuple.Create("buttonTango", "colorDialogSeven", 2) };
+			var buttons = new[] { Tuple.Create("buttonFrontTop", "frontTopColorDialog", 6), Tuple.Create("buttonFrontSide", "frontSideColorDialog", 7), Tuple.Create("buttonRearTop", "rearTopColorDialog", 8), Tuple.Create("buttonRearSide", "rearSideColorDialog", 9), Tuple.Create("buttonTiresDecals", "tiresDecalsColorDialog", 10), Tuple.Create("buttonSmoke", "smokeColorDialog", 2) };
 			foreach (var b in buttons)
 			{
 				game.Expect(Game.Slot(b.Item3), Rgb(Pick(w, b.Item1, b.Item2, b.Item3)));
@@ -62,7 +62,7 @@ public class GameTests
 		using (var game = new Game())
 		using (var w = new Window())
 		{
-			var timers = new[] { Tuple.Create("timerTwo", "buttonIndia", "ColorPicker"), Tuple.Create("timerThree", "buttonHotel", "colorDialogThree"), Tuple.Create("timerFour", "buttonGolf", "colorDialogFour"), Tuple.Create("timerFive", "buttonFoxtrot", "colorDialogFive") };
+			var timers = new[] { Tuple.Create("animatedColorTimerOne", "buttonAnimatedColorOne", "animatedColorDialogOne"), Tuple.Create("animatedColorTimerTwo", "buttonAnimatedColorTwo", "animatedColorDialogTwo"), Tuple.Create("animatedColorTimerThree", "buttonAnimatedColorThree", "animatedColorDialogThree"), Tuple.Create("animatedColorTimerFour", "buttonAnimatedColorFour", "animatedColorDialogFour") };
 			Color[] colors = timers.Select((t, i) => Pick(w, t.Item2, t.Item3, i)).ToArray();
 			for (int i = 0; i < timers.Length; i++)
 			{
@@ -79,9 +79,9 @@ public class GameTests
 		using (var game = new Game())
 		using (var w = new Window())
 		{
-			w.Get<TextBox>("textBoxAlpha").Text = "1234";
+			w.Get<TextBox>("textBoxSmokeMod").Text = "1234";
 			game.Expect(Game.Slot(1), BitConverter.GetBytes(1234));
-			string[] boxes = { "checkBoxAlpha", "checkBoxBravo", "checkBoxDelta" };
+			string[] boxes = { "checkBoxSmokeOnColdTires", "checkBoxInstantTireMarks", "checkBoxSlickMod" };
 			for (int i = 0; i < 3; i++) game.Expect(Game.Slot(3 + i), new byte[] { 0 });
 			foreach (string box in boxes) w.Get<CheckBox>(box).Checked = true;
 			for (int i = 0; i < 3; i++) game.Expect(Game.Slot(3 + i), new byte[] { 1 });
@@ -97,7 +97,7 @@ public class GameTests
 			Window.Pump(100);
 			Assert.False(game.Written(Game.Slot(11), 28) || game.Written(Game.Slot(15), 16));
 
-			w.Get<CheckBox>("checkBoxMike").Checked = true;
+			w.Get<CheckBox>("checkBoxCws").Checked = true;
 			game.Expect(Game.Slot(11), Window.Record(1, 240f, 40f, 15f, 240f, 40f, 15f));
 
 			string[] bars = { "trackBarFoxtrot", "trackBarEcho", "trackBarHotel", "trackBarGolf" };
@@ -106,7 +106,7 @@ public class GameTests
 				w.Get<TrackBar>(bars[i]).Maximum = 100;
 				w.Get<TrackBar>(bars[i]).Value = 5 + i;
 			}
-			w.Get<CheckBox>("checkBoxJuliet").Checked = true;
+			w.Get<CheckBox>("checkBoxEditWheelsPos").Checked = true;
 			game.Expect(Game.Slot(15), Window.Record(5, 6, 7, 8));
 		}
 	}
@@ -116,7 +116,7 @@ public class GameTests
 	{
 		using (var w = new Window())
 		{
-			ToolStripStatusLabel status = w.Get<ToolStripStatusLabel>("statusLabelD");
+			ToolStripStatusLabel status = w.Get<ToolStripStatusLabel>("statusLabelLfs");
 			Window.Pump(60);
 			Assert.Equal("LFS is not running", status.Text);
 			using (new Game())
@@ -132,14 +132,14 @@ public class GameTests
 	{
 		using (var w = new Window())
 		{
-			foreach (string box in new[] { "checkBoxLima", "checkBoxMike", "checkBoxJuliet" }) w.Get<CheckBox>(box).Checked = true;
-			Pick(w, "buttonTango", "colorDialogSeven", 1);
-			Pick(w, "buttonIndia", "ColorPicker", 2);
+			foreach (string box in new[] { "checkBoxRimsChanger", "checkBoxCws", "checkBoxEditWheelsPos" }) w.Get<CheckBox>(box).Checked = true;
+			Pick(w, "buttonSmoke", "smokeColorDialog", 1);
+			Pick(w, "buttonAnimatedColorOne", "animatedColorDialogOne", 2);
 			Window.Pump(60);
-			w.Open("buttonRomeo", "openDialogDelta", w.Write("rim.cem", new byte[16]));
-			Tick(w, "timerTwo");
+			w.Open("buttonXfgRim", "xfgRimOpenDialog", w.Write("rim.cem", new byte[16]));
+			Tick(w, "animatedColorTimerOne");
 			Window.Pump(60);
-			Assert.Equal(SystemColors.Control.ToArgb(), w.Get<Button>("buttonIndia").BackColor.ToArgb());
+			Assert.Equal(SystemColors.Control.ToArgb(), w.Get<Button>("buttonAnimatedColorOne").BackColor.ToArgb());
 		}
 	}
 
@@ -148,11 +148,11 @@ public class GameTests
 	{
 		using (var w = new Window())
 		{
-			w.Get<TextBox>("textBoxAlpha").Text = "abc";
-			w.Get<TextBox>("textBoxBravo").Text = "x";
-			w.Get<CheckBox>("checkBoxMike").Checked = true;
+			w.Get<TextBox>("textBoxSmokeMod").Text = "abc";
+			w.Get<TextBox>("textBoxFrontWidth").Text = "x";
+			w.Get<CheckBox>("checkBoxCws").Checked = true;
 			var game = new Game();
-			foreach (string timer in new[] { "timerTwo", "timerThree", "timerFour", "timerFive" }) Tick(w, timer);
+			foreach (string timer in new[] { "animatedColorTimerOne", "animatedColorTimerTwo", "animatedColorTimerThree", "animatedColorTimerFour" }) Tick(w, timer);
 			game.Expect(Game.Slot(3), new byte[] { 0 });
 			Window.Pump(100);
 			Assert.False(game.Written(Game.Slot(1), 4));

@@ -37,7 +37,7 @@ public class WindowTests
 	{
 		using (var w = new Window())
 		{
-			w.Click("buttonDelta");
+			w.Click("buttonInfo");
 			Form box = WaitFor(() => Application.OpenForms.OfType<AboutBox>().FirstOrDefault());
 			Assert.True(box.InvokeRequired);
 			box.Invoke(new Action(() => Window.FindButton(box, "OK").PerformClick()));
@@ -53,26 +53,26 @@ public class WindowTests
 			TrackBar rim = w.Get<TrackBar>("rimSizeTrack");
 			rim.Maximum = 100;
 			rim.Value = 42;
-			string[] boxes = { "textBoxBravo", "textBoxCharlie", "textBoxDelta", "textBoxEcho", "textBoxFoxtrot", "textBoxGolf" };
+			string[] boxes = { "textBoxFrontWidth", "textBoxFrontProfile", "textBoxFrontRim", "textBoxRearWidth", "textBoxRearProfile", "textBoxRearRim" };
 			string[] sizes = { "205", "55", "16", "225", "50", "17" };
 			for (int i = 0; i < 6; i++) w.Get<TextBox>(boxes[i]).Text = sizes[i];
 
-			w.Click("buttonLima", true);
+			w.Click("buttonSaveCws", true);
 
 			string saved = Directory.GetFiles(Path.Combine(w.Folder, "TireTools", "CWS")).Single();
 			Assert.StartsWith("F_205^55R16-R_225^50R17", Path.GetFileName(saved));
 			Assert.Equal(Window.Record(42, 205f, 55f, 16f, 225f, 50f, 17f), File.ReadAllBytes(saved));
 
 			// A size that is no number is reported, and the file it was saved to is let go.
-			w.Get<TextBox>("textBoxGolf").Text = "17x";
-			w.Click("buttonLima", true);
+			w.Get<TextBox>("textBoxRearRim").Text = "17x";
+			w.Click("buttonSaveCws", true);
 			Assert.Equal(1, w.Messages);
 			foreach (string file in Directory.GetFiles(Path.GetDirectoryName(saved)))
 				File.Open(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
 
 			rim.Value = 7;
 			foreach (string box in boxes) w.Get<TextBox>(box).Text = "0";
-			w.Open("buttonMike", "cwsOpenDialog", saved);
+			w.Open("buttonLoadCws", "cwsOpenDialog", saved);
 			Assert.Equal(42, rim.Value);
 			Assert.Equal(sizes, boxes.Select(b => w.Get<TextBox>(b).Text).ToArray());
 		}
@@ -83,7 +83,7 @@ public class WindowTests
 	{
 		using (var w = new Window())
 		{
-			CheckBox box = w.Get<CheckBox>("checkBoxMike");
+			CheckBox box = w.Get<CheckBox>("checkBoxCws");
 			box.Checked = true;
 			Assert.Equal("ON", box.Text);
 			box.Checked = false;
@@ -99,26 +99,26 @@ public class WindowTests
 			string[] names = { "trackBarFoxtrot", "trackBarEcho", "trackBarHotel", "trackBarGolf" };
 			TrackBar[] bars = names.Select(w.Get<TrackBar>).ToArray();
 			Assert.False(bars.Any(b => b.Enabled));
-			w.Get<CheckBox>("checkBoxJuliet").Checked = true;
+			w.Get<CheckBox>("checkBoxEditWheelsPos").Checked = true;
 			Window.Pump(60);
-			Assert.True(bars.All(b => b.Enabled) && w.Get<Button>("buttonNovember").Enabled && w.Get<Button>("buttonOscar").Enabled);
+			Assert.True(bars.All(b => b.Enabled) && w.Get<Button>("buttonLoadWheelsPos").Enabled && w.Get<Button>("buttonSaveWheelsPos").Enabled);
 
 			for (int i = 0; i < 4; i++)
 			{
 				bars[i].Maximum = 100;
 				bars[i].Value = 10 * (i + 1);
 			}
-			w.Get<SaveFileDialog>("saveDialogBravo").FileName = Path.Combine(w.Folder, "TireTools", "WheelsPos", "track.wpos");
-			w.Click("buttonOscar", true);
+			w.Get<SaveFileDialog>("wheelsPosSaveDialog").FileName = Path.Combine(w.Folder, "TireTools", "WheelsPos", "track.wpos");
+			w.Click("buttonSaveWheelsPos", true);
 			string saved = Directory.GetFiles(Path.Combine(w.Folder, "TireTools", "WheelsPos")).Single();
 			Assert.Equal(Window.Record(10, 20, 30, 40), File.ReadAllBytes(saved));
 			using (File.Open(saved, FileMode.Open, FileAccess.Read, FileShare.None))
 			{
-				w.Click("buttonOscar", true);
+				w.Click("buttonSaveWheelsPos", true);
 			}
 			Assert.Equal(1, w.Messages);
 
-			w.Open("buttonNovember", "openDialogBravo", w.Write("other.wpos", Window.Record(4, 3, 2, 1)));
+			w.Open("buttonLoadWheelsPos", "wheelsPosOpenDialog", w.Write("other.wpos", Window.Record(4, 3, 2, 1)));
 			Assert.Equal(new[] { 4, 3, 2, 1 }, bars.Select(b => b.Value).ToArray());
 			Window.Pump(60);
 			Assert.Equal("4 3 2 1", string.Join(" ", new[] { "labelJuliet", "labelKilo", "labelNovember", "labelOscar" }.Select(l => w.Get<Label>(l).Text)));
@@ -130,31 +130,29 @@ public class WindowTests
 	{
 		using (var w = new Window())
 		{
-			CheckBox box = w.Get<CheckBox>("checkBoxLima");
+			CheckBox box = w.Get<CheckBox>("checkBoxRimsChanger");
 			box.Checked = true;
 			Window.Pump(60);
 			Assert.Equal("ON", box.Text);
-			Assert.True(new[] { "buttonRomeo", "buttonPapa", "buttonQuebec" }.All(b => w.Get<Button>(b).Enabled));
+			Assert.True(new[] { "buttonXfgRim", "buttonXrgRim", "buttonFbmRim" }.All(b => w.Get<Button>(b).Enabled));
 		}
 	}
 
 	[Fact]
-	public void AnimatedSmokeStepsTheCalibrationCounterWithoutResizingTheWindow()
+	public void AnimatedSmokeStepsItsCounterThroughTheColourTimers()
 	{
 		using (var w = new Window())
 		{
-			int width = ((Control)w.Form).Width;
-			string[] timers = { "timerOne", "timerTwo", "timerThree", "timerFour", "timerFive" };
-			w.Get<CheckBox>("checkBoxCharlie").Checked = true;
+			string[] timers = { "smokeAnimationTimer", "animatedColorTimerOne", "animatedColorTimerTwo", "animatedColorTimerThree", "animatedColorTimerFour" };
+			w.Get<CheckBox>("checkBoxAnimatedSmoke").Checked = true;
 			Window.Pump(200);
 			// With the neutral constants every band bound is a multiple of the interval bar (1):
 			// the counter wraps to 1, which lies in the first, third and fourth band but not in the
 			// empty second one.
-			Assert.Equal(1, w.Get<int>("Width"));
+			Assert.Equal(1, w.Get<int>("smokeAnimationStep"));
 			Assert.Equal(new[] { true, true, false, true, true }, timers.Select(t => w.Get<System.Windows.Forms.Timer>(t).Enabled).ToArray());
-			Assert.Equal(width, ((Control)w.Form).Width);
 
-			w.Get<CheckBox>("checkBoxCharlie").Checked = false;
+			w.Get<CheckBox>("checkBoxAnimatedSmoke").Checked = false;
 			Window.Pump(60);
 			Assert.False(timers.Any(t => w.Get<System.Windows.Forms.Timer>(t).Enabled));
 		}
@@ -165,20 +163,20 @@ public class WindowTests
 	{
 		using (var w = new Window())
 		{
-			w.Get<CheckBox>("checkBoxJuliet").Checked = true;
+			w.Get<CheckBox>("checkBoxEditWheelsPos").Checked = true;
 			Window.Pump(60);
-			w.Click("buttonLima", false);
-			w.Click("buttonOscar", false);
+			w.Click("buttonSaveCws", false);
+			w.Click("buttonSaveWheelsPos", false);
 			Assert.Empty(Directory.GetFiles(w.Folder, "*", SearchOption.AllDirectories));
 
 			w.Get<TrackBar>("trackBarFoxtrot").Maximum = 100;
 			string cws = w.Write("a.cws", Window.Record(1, 9f, 9f, 9f, 9f, 9f, 9f));
 			string wpos = w.Write("a.wpos", Window.Record(50, 1, 1, 1));
 			w.Get<FileDialog>("cwsOpenDialog").FileName = cws;
-			w.Click("buttonMike", false);
-			w.Get<FileDialog>("openDialogBravo").FileName = wpos;
-			w.Click("buttonNovember", false);
-			Assert.Equal("240", w.Get<TextBox>("textBoxBravo").Text);
+			w.Click("buttonLoadCws", false);
+			w.Get<FileDialog>("wheelsPosOpenDialog").FileName = wpos;
+			w.Click("buttonLoadWheelsPos", false);
+			Assert.Equal("240", w.Get<TextBox>("textBoxFrontWidth").Text);
 			Assert.Equal(1, w.Get<TrackBar>("trackBarFoxtrot").Value);
 		}
 	}
@@ -188,14 +186,14 @@ public class WindowTests
 	{
 		using (var w = new Window())
 		{
-			w.Get<CheckBox>("checkBoxJuliet").Checked = true;
+			w.Get<CheckBox>("checkBoxEditWheelsPos").Checked = true;
 			Window.Pump(60);
-			w.Open("buttonMike", "cwsOpenDialog", w.Write("short.cws", Window.Record(1, 205f, 55f)));
-			Assert.Equal(new[] { "205", "55", "15" }, new[] { "textBoxBravo", "textBoxCharlie", "textBoxDelta" }.Select(b => w.Get<TextBox>(b).Text).ToArray());
+			w.Open("buttonLoadCws", "cwsOpenDialog", w.Write("short.cws", Window.Record(1, 205f, 55f)));
+			Assert.Equal(new[] { "205", "55", "15" }, new[] { "textBoxFrontWidth", "textBoxFrontProfile", "textBoxFrontRim" }.Select(b => w.Get<TextBox>(b).Text).ToArray());
 
 			TrackBar first = w.Get<TrackBar>("trackBarFoxtrot"), second = w.Get<TrackBar>("trackBarEcho");
 			first.Maximum = second.Maximum = 100;
-			w.Open("buttonNovember", "openDialogBravo", w.Write("short.wpos", Window.Record(30)));
+			w.Open("buttonLoadWheelsPos", "wheelsPosOpenDialog", w.Write("short.wpos", Window.Record(30)));
 			Assert.Equal(30, first.Value);
 			Assert.Equal(1, second.Value);
 		}
