@@ -22,9 +22,9 @@ public partial class MainForm : Form {
             if (animatedColorFourPicked) {
                 buttonAnimatedColorFour.BackColor = animatedColorDialogFour.Color;
                 Color SkinColor = animatedColorDialogFour.Color;
-                // Three bytes in R, G, B order are written at Slot02.
+                // Three bytes in R, G, B order are written at SmokeColor.
                 ColorData = new Byte[] { SkinColor.R, SkinColor.G, SkinColor.B };
-                memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot02, 3u, ColorData);
+                memoryHelper.WriteMemory((IntPtr)GameMemory.Addresses.SmokeColor, 3u, ColorData);
             }
         }
     }
@@ -238,11 +238,11 @@ public partial class MainForm : Form {
                 if (Process.GetProcessesByName("LFS").Length != 0) {
                     BinaryReader rimFile = new BinaryReader(File.Open(Path, FileMode.Open, FileAccess.Read));
 
-                    // The whole rim file is copied byte for byte to Slot12, with its
+                    // The whole rim file is copied byte for byte to XfgRim, with its
                     // stream length as the size. This handler only checks that an LFS process
                     // exists and does not attach, so it writes to whatever process memoryHelper
                     // was last attached to.
-                    memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot12, (uint)rimFile.BaseStream.Length, rimFile.ReadBytes((int)rimFile.BaseStream.Length));
+                    memoryHelper.WriteMemory((IntPtr)GameMemory.Addresses.XfgRim, (uint)rimFile.BaseStream.Length, rimFile.ReadBytes((int)rimFile.BaseStream.Length));
                     rimFile.Close();
                 }
             } catch (Exception ex) { MessageBox.Show(ex.Message); }

@@ -141,9 +141,9 @@ public partial class MainForm : Form
 				{
 					binaryReader = new BinaryReader(File.Open(path, FileMode.Open, FileAccess.Read));
 					// The whole file is copied, and its byte count is passed as the write size, so
-					// the slot receives exactly the file's contents. Each rim button writes to its
-					// own slot (12, 13 or 14).
-					memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot12, (uint)binaryReader.BaseStream.Length, binaryReader.ReadBytes((int)binaryReader.BaseStream.Length));
+					// the address receives exactly the file's contents. Each rim button writes to
+					// its own address (XfgRim, XrgRim or FbmRim).
+					memoryHelper.WriteMemory((IntPtr)GameMemory.Addresses.XfgRim, (uint)binaryReader.BaseStream.Length, binaryReader.ReadBytes((int)binaryReader.BaseStream.Length));
 					binaryReader.Close();
 				}
 			}
@@ -166,7 +166,7 @@ public partial class MainForm : Form
 				if (Process.GetProcessesByName("LFS").Length != 0)
 				{
 					binaryReader = new BinaryReader(File.Open(path, FileMode.Open, FileAccess.Read));
-					memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot13, (uint)binaryReader.BaseStream.Length, binaryReader.ReadBytes((int)binaryReader.BaseStream.Length));
+					memoryHelper.WriteMemory((IntPtr)GameMemory.Addresses.XrgRim, (uint)binaryReader.BaseStream.Length, binaryReader.ReadBytes((int)binaryReader.BaseStream.Length));
 					binaryReader.Close();
 				}
 			}
@@ -189,7 +189,7 @@ public partial class MainForm : Form
 				if (Process.GetProcessesByName("LFS").Length != 0)
 				{
 					binaryReader = new BinaryReader(File.Open(path, FileMode.Open, FileAccess.Read));
-					memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot14, (uint)binaryReader.BaseStream.Length, binaryReader.ReadBytes((int)binaryReader.BaseStream.Length));
+					memoryHelper.WriteMemory((IntPtr)GameMemory.Addresses.FbmRim, (uint)binaryReader.BaseStream.Length, binaryReader.ReadBytes((int)binaryReader.BaseStream.Length));
 					binaryReader.Close();
 				}
 			}

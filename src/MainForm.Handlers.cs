@@ -72,34 +72,34 @@ public partial class MainForm : Form
 		int smokeMod;
 		if (int.TryParse(textBoxSmokeMod.Text, out smokeMod))
 		{
-			memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot01, 4U, BitConverter.GetBytes(smokeMod));
+			memoryHelper.WriteMemory((IntPtr)GameMemory.Addresses.SmokeMod, 4U, BitConverter.GetBytes(smokeMod));
 		}
 		if (smokeColorPicked && !checkBoxAnimatedSmoke.Checked)
 		{
-			WriteColor(ConstantHolder.LookupValues.Slot02, smokeColorDialog);
+			WriteColor(GameMemory.Addresses.SmokeColor, smokeColorDialog);
 		}
-		WriteCheckBox(ConstantHolder.LookupValues.Slot03, checkBoxSmokeOnColdTires);
-		WriteCheckBox(ConstantHolder.LookupValues.Slot04, checkBoxInstantTireMarks);
-		WriteCheckBox(ConstantHolder.LookupValues.Slot05, checkBoxSlickMod);
+		WriteCheckBox(GameMemory.Addresses.SmokeOnColdTires, checkBoxSmokeOnColdTires);
+		WriteCheckBox(GameMemory.Addresses.InstantTireMarks, checkBoxInstantTireMarks);
+		WriteCheckBox(GameMemory.Addresses.SlickMod, checkBoxSlickMod);
 		if (frontTopColorPicked)
 		{
-			WriteColor(ConstantHolder.LookupValues.Slot06, frontTopColorDialog);
+			WriteColor(GameMemory.Addresses.FrontTopColor, frontTopColorDialog);
 		}
 		if (frontSideColorPicked)
 		{
-			WriteColor(ConstantHolder.LookupValues.Slot07, frontSideColorDialog);
+			WriteColor(GameMemory.Addresses.FrontSideColor, frontSideColorDialog);
 		}
 		if (rearTopColorPicked)
 		{
-			WriteColor(ConstantHolder.LookupValues.Slot08, rearTopColorDialog);
+			WriteColor(GameMemory.Addresses.RearTopColor, rearTopColorDialog);
 		}
 		if (rearSideColorPicked)
 		{
-			WriteColor(ConstantHolder.LookupValues.Slot09, rearSideColorDialog);
+			WriteColor(GameMemory.Addresses.RearSideColor, rearSideColorDialog);
 		}
 		if (tiresDecalsColorPicked)
 		{
-			WriteColor(ConstantHolder.LookupValues.Slot10, tiresDecalsColorDialog);
+			WriteColor(GameMemory.Addresses.TiresDecalsColor, tiresDecalsColorDialog);
 		}
 
 		// The same layouts as the .cws and .wpos files.
@@ -119,7 +119,7 @@ public partial class MainForm : Form
 			{
 				writer.Write(size);
 			}
-			memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot11, 28U, record.ToArray());
+			memoryHelper.WriteMemory((IntPtr)GameMemory.Addresses.CustomWheelShop, 28U, record.ToArray());
 		}
 		if (checkBoxEditWheelsPos.Checked)
 		{
@@ -129,19 +129,19 @@ public partial class MainForm : Form
 			writer.Write(trackBarEcho.Value);
 			writer.Write(trackBarHotel.Value);
 			writer.Write(trackBarGolf.Value);
-			memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot15, 16U, positions.ToArray());
+			memoryHelper.WriteMemory((IntPtr)GameMemory.Addresses.WheelsPositions, 16U, positions.ToArray());
 		}
 	}
 
-	private void WriteColor(int slot, ColorDialog dialog)
+	private void WriteColor(int address, ColorDialog dialog)
 	{
 		Color color = dialog.Color;
-		memoryHelper.WriteMemory((IntPtr)slot, 3U, new byte[] { color.R, color.G, color.B });
+		memoryHelper.WriteMemory((IntPtr)address, 3U, new byte[] { color.R, color.G, color.B });
 	}
 
-	private void WriteCheckBox(int slot, CheckBox checkBox)
+	private void WriteCheckBox(int address, CheckBox checkBox)
 	{
-		memoryHelper.WriteMemory((IntPtr)slot, 1U, new byte[] { checkBox.Checked ? (byte)1 : (byte)0 });
+		memoryHelper.WriteMemory((IntPtr)address, 1U, new byte[] { checkBox.Checked ? (byte)1 : (byte)0 });
 	}
 
 	private void ToggleCheckBox(CheckBox checkBox)
@@ -220,7 +220,7 @@ public partial class MainForm : Form
 					color.B
 				};
 			}
-			memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot02, 3U, colorBytes);
+			memoryHelper.WriteMemory((IntPtr)GameMemory.Addresses.SmokeColor, 3U, colorBytes);
 		}
 	}
 
@@ -243,7 +243,7 @@ public partial class MainForm : Form
 					color.B
 				};
 			}
-			memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot02, 3U, colorBytes);
+			memoryHelper.WriteMemory((IntPtr)GameMemory.Addresses.SmokeColor, 3U, colorBytes);
 		}
 	}
 
@@ -266,7 +266,7 @@ public partial class MainForm : Form
 					color.B
 				};
 			}
-			memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot02, 3U, colorBytes);
+			memoryHelper.WriteMemory((IntPtr)GameMemory.Addresses.SmokeColor, 3U, colorBytes);
 		}
 	}
 
@@ -289,7 +289,7 @@ public partial class MainForm : Form
 					color.B
 				};
 			}
-			memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot02, 3U, colorBytes);
+			memoryHelper.WriteMemory((IntPtr)GameMemory.Addresses.SmokeColor, 3U, colorBytes);
 		}
 	}
 

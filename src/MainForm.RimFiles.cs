@@ -21,9 +21,9 @@ public partial class MainForm : System.Windows.Forms.Form
 				return;
 			}
 			BinaryReader binaryReader = new BinaryReader(File.Open(fileName, FileMode.Open, FileAccess.Read));
-			// Load writes to Slot13 and import to Slot14. The file length is
+			// Load writes to XrgRim and import to FbmRim. The file length is
 			// passed as the byte count, and the whole file is read in one call.
-			memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot13, (uint)binaryReader.BaseStream.Length, binaryReader.ReadBytes((int)binaryReader.BaseStream.Length));
+			memoryHelper.WriteMemory((IntPtr)GameMemory.Addresses.XrgRim, (uint)binaryReader.BaseStream.Length, binaryReader.ReadBytes((int)binaryReader.BaseStream.Length));
 			binaryReader.Close();
 		}
 		catch (Exception ex)
@@ -47,7 +47,7 @@ public partial class MainForm : System.Windows.Forms.Form
 				return;
 			}
 			BinaryReader binaryReader = new BinaryReader(File.Open(fileName, FileMode.Open, FileAccess.Read));
-			memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot14, (uint)binaryReader.BaseStream.Length, binaryReader.ReadBytes((int)binaryReader.BaseStream.Length));
+			memoryHelper.WriteMemory((IntPtr)GameMemory.Addresses.FbmRim, (uint)binaryReader.BaseStream.Length, binaryReader.ReadBytes((int)binaryReader.BaseStream.Length));
 			binaryReader.Close();
 		}
 		catch (Exception ex)

@@ -82,7 +82,7 @@ public partial class MainForm : System.Windows.Forms.Form
                 // Three bytes in R, G, B order, with alpha not written. For example, (255, 128, 0)
                 // goes out as FF 80 00.
                 byte[] data = new byte[] { color.R, color.G, color.B };
-                this.memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot02, 3u, data);
+                this.memoryHelper.WriteMemory((IntPtr)GameMemory.Addresses.SmokeColor, 3u, data);
             }
         }
     }
@@ -100,7 +100,7 @@ public partial class MainForm : System.Windows.Forms.Form
                 this.buttonAnimatedColorTwo.BackColor = this.animatedColorDialogTwo.Color;
                 Color color = this.animatedColorDialogTwo.Color;
                 byte[] data = new byte[] { color.R, color.G, color.B };
-                this.memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot02, 3u, data);
+                this.memoryHelper.WriteMemory((IntPtr)GameMemory.Addresses.SmokeColor, 3u, data);
             }
         }
     }
@@ -118,7 +118,7 @@ public partial class MainForm : System.Windows.Forms.Form
                 this.buttonAnimatedColorThree.BackColor = this.animatedColorDialogThree.Color;
                 Color color = this.animatedColorDialogThree.Color;
                 byte[] data = new byte[] { color.R, color.G, color.B };
-                this.memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot02, 3u, data);
+                this.memoryHelper.WriteMemory((IntPtr)GameMemory.Addresses.SmokeColor, 3u, data);
             }
         }
     }
@@ -136,7 +136,7 @@ public partial class MainForm : System.Windows.Forms.Form
                 this.buttonAnimatedColorFour.BackColor = this.animatedColorDialogFour.Color;
                 Color color = this.animatedColorDialogFour.Color;
                 byte[] data = new byte[] { color.R, color.G, color.B };
-                this.memoryHelper.WriteMemory((IntPtr)ConstantHolder.LookupValues.Slot02, 3u, data);
+                this.memoryHelper.WriteMemory((IntPtr)GameMemory.Addresses.SmokeColor, 3u, data);
             }
         }
     }

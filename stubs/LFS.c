@@ -1,5 +1,5 @@
 /* Stand-in for the game: an executable named LFS that maps the range holding the window's slot
-   addresses (src/ConstantHolder.cs) and prints every change it sees there as one line
+   addresses (src/GameMemory.cs) and prints every change it sees there as one line
    "0xADDRESS: BYTES" (hex), until it is stopped. The range starts filled with 0xA5, so that a
    write of zeros shows too. Changes up to GAP bytes apart are printed on one line. */
 #define _GNU_SOURCE

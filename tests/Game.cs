@@ -28,9 +28,9 @@ sealed class Game : IDisposable
 		Assert.True(ready.WaitOne(5000));
 	}
 
-	public static int Slot(int number)
+	public static int Slot(string name)
 	{
-		return (int)typeof(MainForm).Assembly.GetType("ConstantHolder+LookupValues").GetField("Slot" + number.ToString("00"), BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+		return (int)typeof(MainForm).Assembly.GetType("GameMemory+Addresses").GetField(name, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
 	}
 
 	private void Read()

@@ -33,11 +33,12 @@ public class GameTests
 		{
 			w.Get<CheckBox>("checkBoxRimsChanger").Checked = true;
 			Window.Pump(60);
-			foreach (var rim in new[] { Tuple.Create("buttonXfgRim", "xfgRimOpenDialog", 12), Tuple.Create("buttonXrgRim", "xrgRimOpenDialog", 13), Tuple.Create("buttonFbmRim", "fbmRimOpenDialog", 14) })
+			var rims = new[] { Tuple.Create("buttonXfgRim", "xfgRimOpenDialog", "XfgRim"), Tuple.Create("buttonXrgRim", "xrgRimOpenDialog", "XrgRim"), Tuple.Create("buttonFbmRim", "fbmRimOpenDialog", "FbmRim") };
+			for (int n = 0; n < rims.Length; n++)
 			{
-				byte[] file = Enumerable.Range(0, 4096).Select(i => (byte)(i * rim.Item3 + 1)).ToArray();
-				w.Open(rim.Item1, rim.Item2, w.Write(rim.Item1 + ".cem", file));
-				game.Expect(Game.Slot(rim.Item3), file);
+				byte[] file = Enumerable.Range(0, 4096).Select(i => (byte)(i * (n + 12) + 1)).ToArray();
+				w.Open(rims[n].Item1, rims[n].Item2, w.Write(rims[n].Item1 + ".cem", file));
+				game.Expect(Game.Slot(rims[n].Item3), file);
 			}
 		}
 	}
@@ -48,10 +49,10 @@ public class GameTests
 		using (var game = new Game())
 		using (var w = new Window())
 		{
-			var buttons = new[] { Tuple.Create("buttonFrontTop", "frontTopColorDialog", 6), Tuple.Create("buttonFrontSide", "frontSideColorDialog", 7), Tuple.Create("buttonRearTop", "rearTopColorDialog", 8), Tuple.Create("buttonRearSide", "rearSideColorDialog", 9), Tuple.Create("buttonTiresDecals", "tiresDecalsColorDialog", 10), Tuple.Create("buttonSmoke", "smokeColorDialog", 2) };
-			foreach (var b in buttons)
+			var buttons = new[] { Tuple.Create("buttonFrontTop", "frontTopColorDialog", "FrontTopColor"), Tuple.Create("buttonFrontSide", "frontSideColorDialog", "FrontSideColor"), Tuple.Create("buttonRearTop", "rearTopColorDialog", "RearTopColor"), Tuple.Create("buttonRearSide", "rearSideColorDialog", "RearSideColor"), Tuple.Create("buttonTiresDecals", "tiresDecalsColorDialog", "TiresDecalsColor"), Tuple.Create("buttonSmoke", "smokeColorDialog", "SmokeColor") };
+			for (int i = 0; i < buttons.Length; i++)
 			{
-				game.Expect(Game.Slot(b.Item3), Rgb(Pick(w, b.Item1, b.Item2, b.Item3)));
+				game.Expect(Game.Slot(buttons[i].Item3), Rgb(Pick(w, buttons[i].Item1, buttons[i].Item2, i)));
 			}
 		}
 	}
@@ -67,7 +68,7 @@ public class GameTests
 			for (int i = 0; i < timers.Length; i++)
 			{
 				Tick(w, timers[i].Item1);
-				game.Expect(Game.Slot(2), Rgb(colors[i]));
+				game.Expect(Game.Slot("SmokeColor"), Rgb(colors[i]));
 				Assert.Equal(colors[i].ToArgb(), w.Get<Button>(timers[i].Item2).BackColor.ToArgb());
 			}
 		}
@@ -80,11 +81,12 @@ public class GameTests
 		using (var w = new Window())
 		{
 			w.Get<TextBox>("textBoxSmokeMod").Text = "1234";
-			game.Expect(Game.Slot(1), BitConverter.GetBytes(1234));
+			game.Expect(Game.Slot("SmokeMod"), BitConverter.GetBytes(1234));
 			string[] boxes = { "checkBoxSmokeOnColdTires", "checkBoxInstantTireMarks", "checkBoxSlickMod" };
-			for (int i = 0; i < 3; i++) game.Expect(Game.Slot(3 + i), new byte[] { 0 });
+			string[] slots = { "SmokeOnColdTires", "InstantTireMarks", "SlickMod" };
+			foreach (string slot in slots) game.Expect(Game.Slot(slot), new byte[] { 0 });
 			foreach (string box in boxes) w.Get<CheckBox>(box).Checked = true;
-			for (int i = 0; i < 3; i++) game.Expect(Game.Slot(3 + i), new byte[] { 1 });
+			foreach (string slot in slots) game.Expect(Game.Slot(slot), new byte[] { 1 });
 		}
 	}
 
@@ -95,10 +97,10 @@ public class GameTests
 		using (var w = new Window())
 		{
 			Window.Pump(100);
-			Assert.False(game.Written(Game.Slot(11), 28) || game.Written(Game.Slot(15), 16));
+			Assert.False(game.Written(Game.Slot("CustomWheelShop"), 28) || game.Written(Game.Slot("WheelsPositions"), 16));
 
 			w.Get<CheckBox>("checkBoxCws").Checked = true;
-			game.Expect(Game.Slot(11), Window.Record(1, 240f, 40f, 15f, 240f, 40f, 15f));
+			game.Expect(Game.Slot("CustomWheelShop"), Window.Record(1, 240f, 40f, 15f, 240f, 40f, 15f));
 
 			string[] bars = { "trackBarFoxtrot", "trackBarEcho", "trackBarHotel", "trackBarGolf" };
 			for (int i = 0; i < 4; i++)
@@ -107,7 +109,7 @@ public class GameTests
 				w.Get<TrackBar>(bars[i]).Value = 5 + i;
 			}
 			w.Get<CheckBox>("checkBoxEditWheelsPos").Checked = true;
-			game.Expect(Game.Slot(15), Window.Record(5, 6, 7, 8));
+			game.Expect(Game.Slot("WheelsPositions"), Window.Record(5, 6, 7, 8));
 		}
 	}
 
@@ -153,11 +155,11 @@ public class GameTests
 			w.Get<CheckBox>("checkBoxCws").Checked = true;
 			var game = new Game();
 			foreach (string timer in new[] { "animatedColorTimerOne", "animatedColorTimerTwo", "animatedColorTimerThree", "animatedColorTimerFour" }) Tick(w, timer);
-			game.Expect(Game.Slot(3), new byte[] { 0 });
+			game.Expect(Game.Slot("SmokeOnColdTires"), new byte[] { 0 });
 			Window.Pump(100);
-			Assert.False(game.Written(Game.Slot(1), 4));
-			Assert.False(game.Written(Game.Slot(11), 28));
-			Assert.False(new[] { 2, 6, 7, 8, 9, 10 }.Any(slot => game.Written(Game.Slot(slot), 3)));
+			Assert.False(game.Written(Game.Slot("SmokeMod"), 4));
+			Assert.False(game.Written(Game.Slot("CustomWheelShop"), 28));
+			Assert.False(new[] { "SmokeColor", "FrontTopColor", "FrontSideColor", "RearTopColor", "RearSideColor", "TiresDecalsColor" }.Any(slot => game.Written(Game.Slot(slot), 3)));
 			game.Dispose();
 		}
 	}
