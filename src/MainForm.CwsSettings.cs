@@ -97,7 +97,7 @@ public partial class MainForm : Form {
 
                     // The field order must match LoadCwsSettings: an int, six floats, an int, three
                     // bools and two floats. That makes 43 bytes.
-                    W.Write(Convert.ToInt32(rimSizeTrack.Value));
+                    W.Write(rimSizeTrack.Value);
                     // Text is parsed in the current culture. A FormatException is shown below.
                     W.Write(Convert.ToSingle(textBoxFrontWidth.Text));
                     W.Write(Convert.ToSingle(textBoxFrontProfile.Text));
@@ -105,7 +105,7 @@ public partial class MainForm : Form {
                     W.Write(Convert.ToSingle(textBoxRearWidth.Text));
                     W.Write(Convert.ToSingle(textBoxRearProfile.Text));
                     W.Write(Convert.ToSingle(textBoxRearRim.Text));
-                    W.Write(Convert.ToInt32(contrastTrackBar.Value));
+                    W.Write(contrastTrackBar.Value);
                     W.Write(modeThreeRadio.Checked);
                     W.Write(modeTwoRadio.Checked);
                     W.Write(modeOneRadio.Checked);

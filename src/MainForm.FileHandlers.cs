@@ -19,30 +19,23 @@ public partial class MainForm : Form
 					// The layout is one Int32 for the rim size followed by six Singles, front width
 					// to rear rim. A file shorter than 28 bytes raises EndOfStreamException,
 					// which is shown, and the fields read before it keep their new values.
-					int num = binaryReader.ReadInt32();
 					// The value must lie within the track bar's Minimum and Maximum, or the setter
 					// throws.
-					rimSizeTrack.Value = num;
+					rimSizeTrack.Value = binaryReader.ReadInt32();
 					rimSizeTrack.Refresh();
-					float num2 = binaryReader.ReadSingle();
 					// ToString uses the current culture, so the decimal separator depends on the
 					// system settings.
-					textBoxFrontWidth.Text = num2.ToString();
+					textBoxFrontWidth.Text = binaryReader.ReadSingle().ToString();
 					textBoxFrontWidth.Refresh();
-					float num3 = binaryReader.ReadSingle();
-					textBoxFrontProfile.Text = num3.ToString();
+					textBoxFrontProfile.Text = binaryReader.ReadSingle().ToString();
 					textBoxFrontProfile.Refresh();
-					float num4 = binaryReader.ReadSingle();
-					textBoxFrontRim.Text = num4.ToString();
+					textBoxFrontRim.Text = binaryReader.ReadSingle().ToString();
 					textBoxFrontRim.Refresh();
-					float num5 = binaryReader.ReadSingle();
-					textBoxRearWidth.Text = num5.ToString();
+					textBoxRearWidth.Text = binaryReader.ReadSingle().ToString();
 					textBoxRearWidth.Refresh();
-					float num6 = binaryReader.ReadSingle();
-					textBoxRearProfile.Text = num6.ToString();
+					textBoxRearProfile.Text = binaryReader.ReadSingle().ToString();
 					textBoxRearProfile.Refresh();
-					float num7 = binaryReader.ReadSingle();
-					textBoxRearRim.Text = num7.ToString();
+					textBoxRearRim.Text = binaryReader.ReadSingle().ToString();
 					textBoxRearRim.Refresh();
 					binaryReader.Close();
 					input.Close();
@@ -95,17 +88,13 @@ public partial class MainForm : Form
 				{
 					BinaryReader binaryReader = new BinaryReader(input);
 					// If the file is truncated, the track bars already set keep their loaded values.
-					int num = binaryReader.ReadInt32();
-					trackBarFoxtrot.Value = num;
+					trackBarFoxtrot.Value = binaryReader.ReadInt32();
 					trackBarFoxtrot.Refresh();
-					int num2 = binaryReader.ReadInt32();
-					trackBarEcho.Value = num2;
+					trackBarEcho.Value = binaryReader.ReadInt32();
 					trackBarEcho.Refresh();
-					int num3 = binaryReader.ReadInt32();
-					trackBarHotel.Value = num3;
+					trackBarHotel.Value = binaryReader.ReadInt32();
 					trackBarHotel.Refresh();
-					int num4 = binaryReader.ReadInt32();
-					trackBarGolf.Value = num4;
+					trackBarGolf.Value = binaryReader.ReadInt32();
 					trackBarGolf.Refresh();
 					binaryReader.Close();
 					input.Close();
@@ -128,7 +117,6 @@ public partial class MainForm : Form
 
 	private void LoadRimsOneClick(object sender, EventArgs e)
 	{
-		BinaryReader binaryReader;
 		xfgRimOpenDialog.InitialDirectory = appDataPath + "\\TireTools\\Rims";
 		if (xfgRimOpenDialog.ShowDialog() == DialogResult.OK)
 		{
@@ -139,7 +127,7 @@ public partial class MainForm : Form
 				// otherwise the click does nothing and gives no message.
 				if (Process.GetProcessesByName("LFS").Length != 0)
 				{
-					binaryReader = new BinaryReader(File.Open(path, FileMode.Open, FileAccess.Read));
+					BinaryReader binaryReader = new BinaryReader(File.Open(path, FileMode.Open, FileAccess.Read));
 					// The whole file is copied, and its byte count is passed as the write size, so
 					// the address receives exactly the file's contents. Each rim button writes to
 					// its own address (XfgRim, XrgRim or FbmRim).
@@ -156,7 +144,6 @@ public partial class MainForm : Form
 
 	private void LoadRimsTwoClick(object sender, EventArgs e)
 	{
-		BinaryReader binaryReader;
 		xrgRimOpenDialog.InitialDirectory = appDataPath + "\\TireTools\\Rims";
 		if (xrgRimOpenDialog.ShowDialog() == DialogResult.OK)
 		{
@@ -165,7 +152,7 @@ public partial class MainForm : Form
 			{
 				if (Process.GetProcessesByName("LFS").Length != 0)
 				{
-					binaryReader = new BinaryReader(File.Open(path, FileMode.Open, FileAccess.Read));
+					BinaryReader binaryReader = new BinaryReader(File.Open(path, FileMode.Open, FileAccess.Read));
 					memoryHelper.WriteMemory((IntPtr)GameMemory.Addresses.XrgRim, (uint)binaryReader.BaseStream.Length, binaryReader.ReadBytes((int)binaryReader.BaseStream.Length));
 					binaryReader.Close();
 				}
@@ -179,7 +166,6 @@ public partial class MainForm : Form
 
 	private void LoadRimsThreeClick(object sender, EventArgs e)
 	{
-		BinaryReader binaryReader;
 		fbmRimOpenDialog.InitialDirectory = appDataPath + "\\TireTools\\Rims";
 		if (fbmRimOpenDialog.ShowDialog() == DialogResult.OK)
 		{
@@ -188,7 +174,7 @@ public partial class MainForm : Form
 			{
 				if (Process.GetProcessesByName("LFS").Length != 0)
 				{
-					binaryReader = new BinaryReader(File.Open(path, FileMode.Open, FileAccess.Read));
+					BinaryReader binaryReader = new BinaryReader(File.Open(path, FileMode.Open, FileAccess.Read));
 					memoryHelper.WriteMemory((IntPtr)GameMemory.Addresses.FbmRim, (uint)binaryReader.BaseStream.Length, binaryReader.ReadBytes((int)binaryReader.BaseStream.Length));
 					binaryReader.Close();
 				}

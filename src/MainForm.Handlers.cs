@@ -210,7 +210,7 @@ public partial class MainForm : Form
 			if (animatedColorOnePicked)
 			{
 				buttonAnimatedColorOne.BackColor = animatedColorDialogOne.Color;
-				System.Drawing.Color color = animatedColorDialogOne.Color;
+				Color color = animatedColorDialogOne.Color;
 				// The colour goes out as three bytes in R, G, B order, which matches the 3-byte
 				// write. The alpha channel is dropped.
 				colorBytes = new byte[]
@@ -388,7 +388,7 @@ public partial class MainForm : Form
 					// The file is 28 bytes: one Int32 rim size, then six floats in the same order as
 					// the file name, little-endian as BinaryWriter always writes.
 					BinaryWriter binaryWriter = new BinaryWriter(fileStream);
-					binaryWriter.Write(Convert.ToInt32(rimSizeTrack.Value));
+					binaryWriter.Write(rimSizeTrack.Value);
 					binaryWriter.Write(Convert.ToSingle(textBoxFrontWidth.Text));
 					binaryWriter.Write(Convert.ToSingle(textBoxFrontProfile.Text));
 					binaryWriter.Write(Convert.ToSingle(textBoxFrontRim.Text));

@@ -25,9 +25,7 @@ public partial class MainForm : System.Windows.Forms.Form
 	private void OnLoadSettingsClicked(object sender, System.EventArgs e)
 	{
         cwsOpenDialog.InitialDirectory = appDataPath + "\\TireTools\\CWS";
-		// This runs at most once. The break leaves after a single dialog, and Cancel skips
-		// loading.
-		while (cwsOpenDialog.ShowDialog() == DialogResult.OK)
+		if (cwsOpenDialog.ShowDialog() == DialogResult.OK)
 		{
 			string FileAddress = cwsOpenDialog.FileName;
 			// A file that ends early throws EndOfStreamException, so loading stops with a message
@@ -39,28 +37,21 @@ public partial class MainForm : System.Windows.Forms.Form
 				using (FileStream fs = new FileStream(FileAddress, FileMode.Open, FileAccess.Read))
 				{
 					BinaryReader br = new BinaryReader(fs);
-	                int CG = br.ReadInt32();
-	                rimSizeTrack.Value = CG;
+	                rimSizeTrack.Value = br.ReadInt32();
 	                rimSizeTrack.Refresh();
-					float SPr = br.ReadSingle();
 	                // ToString uses the current culture, so the decimal separator depends on the
 	                // machine.
-	                textBoxFrontWidth.Text = SPr.ToString();
+	                textBoxFrontWidth.Text = br.ReadSingle().ToString();
 	                textBoxFrontWidth.Refresh();
-					float DCh =  br.ReadSingle();
-					textBoxFrontProfile.Text = DCh.ToString();
+					textBoxFrontProfile.Text = br.ReadSingle().ToString();
 	                textBoxFrontProfile.Refresh();
-					float Str = br.ReadSingle();
-					textBoxFrontRim.Text = Str.ToString();
+					textBoxFrontRim.Text = br.ReadSingle().ToString();
 	                textBoxFrontRim.Refresh();
-					float Rbr = br.ReadSingle();
-					textBoxRearWidth.Text = Rbr.ToString();
+					textBoxRearWidth.Text = br.ReadSingle().ToString();
 	                textBoxRearWidth.Refresh();
-					float Cap = br.ReadSingle();
-					textBoxRearProfile.Text = Cap.ToString();
+					textBoxRearProfile.Text = br.ReadSingle().ToString();
 	                textBoxRearProfile.Refresh();
-					float MSteer = br.ReadSingle();
-					textBoxRearRim.Text = MSteer.ToString();
+					textBoxRearRim.Text = br.ReadSingle().ToString();
 					textBoxRearRim.Refresh();
 
 					br.Close();
@@ -71,15 +62,13 @@ public partial class MainForm : System.Windows.Forms.Form
 			{
 				MessageBox.Show(ex.Message);
 			}
-
-			break;
 		}
 	}
 
 	private void btnSaveAsPRD_Click(object sender, EventArgs e)
 	{
         wheelsPosSaveDialog.InitialDirectory = appDataPath + "\\TireTools\\WheelsPos";
-		while (wheelsPosSaveDialog.ShowDialog() == DialogResult.OK)
+		if (wheelsPosSaveDialog.ShowDialog() == DialogResult.OK)
 		{
 			string FileAddress = wheelsPosSaveDialog.FileName;
 			try
@@ -102,14 +91,13 @@ public partial class MainForm : System.Windows.Forms.Form
 			{
 				MessageBox.Show(ex.Message);
 			}
-			break;
 		}
 	}
 
 	private void OnLoadWheelsPosClicked(object sender, EventArgs e)
 	{
         wheelsPosOpenDialog.InitialDirectory = appDataPath + "\\TireTools\\WheelsPos";
-		while (wheelsPosOpenDialog.ShowDialog() == DialogResult.OK)
+		if (wheelsPosOpenDialog.ShowDialog() == DialogResult.OK)
 		{
 			string FileAddress = wheelsPosOpenDialog.FileName;
 			try
@@ -134,8 +122,6 @@ public partial class MainForm : System.Windows.Forms.Form
 			{
 				MessageBox.Show(ex.Message);
 			}
-
-			break;
 		}
 	}
 	

@@ -383,7 +383,7 @@ public partial class MainForm : Form
         this.handle = sourceHandle;
         using (MemoryStream stream = new MemoryStream(source))
         {
-          using (BinaryReader reader = new BinaryReader((Stream) stream))
+          using (BinaryReader reader = new BinaryReader(stream))
           {
             this.length = (uint) reader.BaseStream.Length;
             this.body = reader.ReadBytes((int) this.length);

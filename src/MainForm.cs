@@ -291,13 +291,12 @@ public partial class MainForm : System.Windows.Forms.Form
 
     private void ExportSettingsFile(object sender, System.EventArgs e)
     {
-        string fileName = string.Empty;
         this.cwsSaveDialog.InitialDirectory = this.appDataPath + "\\TireTools\\CWS";
         // The default name is built from the six size fields. For example, 205, 55, 16, 225, 50
         // and 17 give "F_205^55R16-R_225^50R17".
         this.cwsSaveDialog.FileName = string.Concat(new string[] { "F_", this.textBoxFrontWidth.Text, "^", this.textBoxFrontProfile.Text, "R", this.textBoxFrontRim.Text, "-R_", this.textBoxRearWidth.Text, "^", this.textBoxRearProfile.Text, "R", this.textBoxRearRim.Text });
         if (this.cwsSaveDialog.ShowDialog() != DialogResult.OK) { return; }
-        fileName = this.cwsSaveDialog.FileName;
+        string fileName = this.cwsSaveDialog.FileName;
         try
         {
             using (FileStream output = new FileStream(fileName, FileMode.Create, FileAccess.Write))

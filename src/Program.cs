@@ -13,7 +13,7 @@ internal static class Program
     {
       Application.EnableVisualStyles();
       Application.SetCompatibleTextRenderingDefault(false);
-      Application.Run((Form) new MainForm());
+      Application.Run(new MainForm());
       Application.Exit();
     }
   }
