@@ -604,7 +604,7 @@ public partial class MainForm : Form
 		this.buttonFbmRim.Text = "FBM";
 		this.toolTipAlpha.SetToolTip(this.buttonFbmRim, "Load FBM Rim");
 		this.buttonFbmRim.UseVisualStyleBackColor = true;
-		this.buttonFbmRim.Click += new EventHandler(this.LoadRimsThreeClick);
+		this.buttonFbmRim.Click += new EventHandler(this.LoadFbmRimClick);
 
 		this.buttonXfgRim.Enabled = false;
 		this.buttonXfgRim.FlatStyle = FlatStyle.Flat;
@@ -616,7 +616,7 @@ public partial class MainForm : Form
 		this.buttonXfgRim.Text = "XFG";
 		this.toolTipAlpha.SetToolTip(this.buttonXfgRim, "Load XFG Rim");
 		this.buttonXfgRim.UseVisualStyleBackColor = true;
-		this.buttonXfgRim.Click += new EventHandler(this.LoadRimsOneClick);
+		this.buttonXfgRim.Click += new EventHandler(this.LoadXfgRimClick);
 
 		this.buttonXrgRim.Enabled = false;
 		this.buttonXrgRim.FlatStyle = FlatStyle.Flat;
@@ -628,7 +628,7 @@ public partial class MainForm : Form
 		this.buttonXrgRim.Text = "XRG";
 		this.toolTipAlpha.SetToolTip(this.buttonXrgRim, "Load XRG Rim");
 		this.buttonXrgRim.UseVisualStyleBackColor = true;
-		this.buttonXrgRim.Click += new EventHandler(this.LoadRimsTwoClick);
+		this.buttonXrgRim.Click += new EventHandler(this.LoadXrgRimClick);
 
 		this.trackBarSmokeInterval.AutoSize = false;
 		this.trackBarSmokeInterval.Location = new Point(Module1.ba<int>(1927253138u ^ rotator.jc(0, 4041946111u)), Module1.bd<int>(4147749260u ^ rotator.jc(10, 1752634057u)));

@@ -115,7 +115,7 @@ public partial class MainForm : Form
 	{
 	}
 
-	private void LoadRimsOneClick(object sender, EventArgs e)
+	private void LoadXfgRimClick(object sender, EventArgs e)
 	{
 		xfgRimOpenDialog.InitialDirectory = appDataPath + "\\TireTools\\Rims";
 		if (xfgRimOpenDialog.ShowDialog() == DialogResult.OK)
@@ -142,7 +142,7 @@ public partial class MainForm : Form
 		}
 	}
 
-	private void LoadRimsTwoClick(object sender, EventArgs e)
+	private void LoadXrgRimClick(object sender, EventArgs e)
 	{
 		xrgRimOpenDialog.InitialDirectory = appDataPath + "\\TireTools\\Rims";
 		if (xrgRimOpenDialog.ShowDialog() == DialogResult.OK)
@@ -164,7 +164,7 @@ public partial class MainForm : Form
 		}
 	}
 
-	private void LoadRimsThreeClick(object sender, EventArgs e)
+	private void LoadFbmRimClick(object sender, EventArgs e)
 	{
 		fbmRimOpenDialog.InitialDirectory = appDataPath + "\\TireTools\\Rims";
 		if (fbmRimOpenDialog.ShowDialog() == DialogResult.OK)
