@@ -6,7 +6,6 @@ using System.Threading;
 using System.Windows.Forms;
 public partial class MainForm : System.Windows.Forms.Form
 {
-    // Methods
     private void ToggleCheck(System.Windows.Forms.CheckBox owner)
     {
         owner.Checked = !owner.Checked;

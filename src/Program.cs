@@ -20,12 +20,12 @@ internal static class Program
 
 [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
 [DebuggerNonUserCode]
-internal class Resources2
+internal class Resources
   {
     private static global::System.Resources.ResourceManager resourceMan;
     private static CultureInfo resourceCulture;
 
-    internal Resources2()
+    internal Resources()
     {
     }
 
@@ -35,7 +35,7 @@ internal class Resources2
       get
       {
         if (resourceMan == null)
-          resourceMan = new ResourceManager("_o8LCnWgSXGBgFq13OCZFKpLSblF", typeof (Resources2).Assembly);
+          resourceMan = new ResourceManager("_o8LCnWgSXGBgFq13OCZFKpLSblF", typeof (Resources).Assembly);
         return resourceMan;
       }
     }
