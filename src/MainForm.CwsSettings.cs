@@ -10,7 +10,7 @@ public partial class MainForm : Form {
     /// Pushes animated colour four into the first running LFS process, and only after that colour dialog has
     /// been accepted.
     /// </summary>
-    private void PushAnimatedColorFour(object sender, EventArgs e) {
+    private void WriteAnimatedColorFour(object sender, EventArgs e) {
         Byte[] ColorData = null;
         Process[] LFS = Process.GetProcessesByName("LFS");
 
@@ -18,7 +18,7 @@ public partial class MainForm : Form {
             memoryHelper.TargetProcess = LFS[0];
             memoryHelper.OpenProcess();
 
-            // This flag is set only by MarkFourthDialogAccepted, which shows animatedColorDialogFour.
+            // This flag is set only by MarkAnimatedColorFourAccepted, which shows animatedColorDialogFour.
             if (animatedColorFourPicked) {
                 buttonAnimatedColorFour.BackColor = animatedColorDialogFour.Color;
                 Color SkinColor = animatedColorDialogFour.Color;
@@ -32,38 +32,38 @@ public partial class MainForm : Form {
     /// <summary>
     /// Each flag is set only when its dialog returns OK. These handlers never clear it.
     /// </summary>
-    private void MarkFirstDialogAccepted(object sender, EventArgs e) {
+    private void MarkAnimatedColorOneAccepted(object sender, EventArgs e) {
         if (animatedColorDialogOne.ShowDialog() == DialogResult.OK) {
             animatedColorOnePicked = true;
         }
     }
 
-    private void MarkSecondDialogAccepted(object sender, EventArgs e) {
+    private void MarkAnimatedColorTwoAccepted(object sender, EventArgs e) {
         if (animatedColorDialogTwo.ShowDialog() == DialogResult.OK) {
             animatedColorTwoPicked = true;
         }
     }
 
-    private void MarkThirdDialogAccepted(object sender, EventArgs e) {
+    private void MarkAnimatedColorThreeAccepted(object sender, EventArgs e) {
         if (animatedColorDialogThree.ShowDialog() == DialogResult.OK) {
             animatedColorThreePicked = true;
         }
     }
 
-    private void MarkFourthDialogAccepted(object sender, EventArgs e) {
+    private void MarkAnimatedColorFourAccepted(object sender, EventArgs e) {
         if (animatedColorDialogFour.ShowDialog() == DialogResult.OK) {
             animatedColorFourPicked = true;
         }
     }
 
-    private void MarkFifthDialogAccepted(object sender, EventArgs e) {
+    private void MarkRearSideColorAccepted(object sender, EventArgs e) {
 
         if (rearSideColorDialog.ShowDialog() == DialogResult.OK) {
             rearSideColorPicked = true;
         }
     }
 
-    private void MarkSixthDialogAccepted(object sender, EventArgs e) {
+    private void MarkTiresDecalsColorAccepted(object sender, EventArgs e) {
 
         if (tiresDecalsColorDialog.ShowDialog() == DialogResult.OK) {
             tiresDecalsColorPicked = true;

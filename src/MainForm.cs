@@ -14,7 +14,7 @@ public partial class MainForm : System.Windows.Forms.Form
     /// <summary>
     /// These flags are only ever set to true. Cancelling a dialog leaves the flag as it was.
     /// </summary>
-    private void ConfirmFirstOption(object sender, System.EventArgs e)
+    private void ConfirmFrontTopColor(object sender, System.EventArgs e)
     {
         if (this.frontTopColorDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
         {
@@ -22,7 +22,7 @@ public partial class MainForm : System.Windows.Forms.Form
         }
     }
 
-    private void ConfirmSecondOption(object sender, System.EventArgs e)
+    private void ConfirmSmokeColor(object sender, System.EventArgs e)
     {
         if (this.smokeColorDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
         {
@@ -30,7 +30,7 @@ public partial class MainForm : System.Windows.Forms.Form
         }
     }
 
-    private void ConfirmThirdOption(object sender, System.EventArgs e)
+    private void ConfirmRearTopColor(object sender, System.EventArgs e)
     {
         if (this.rearTopColorDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
         {
@@ -42,7 +42,7 @@ public partial class MainForm : System.Windows.Forms.Form
     {
     }
 
-    private void ConfirmFourthOption(object sender, System.EventArgs e)
+    private void ConfirmFrontSideColor(object sender, System.EventArgs e)
     {
         if (this.frontSideColorDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
         {
@@ -66,14 +66,14 @@ public partial class MainForm : System.Windows.Forms.Form
     /// <summary>
     /// Only the first process returned for the name is used. Nothing happens if none is running.
     /// </summary>
-    private void PushColorToProcessA(object sender, System.EventArgs e)
+    private void PushAnimatedColorOne(object sender, System.EventArgs e)
     {
         Process[] processesByName = Process.GetProcessesByName("LFS");
         if (processesByName.Length != 0)
         {
             this.memoryHelper.TargetProcess = processesByName[0];
             this.memoryHelper.OpenProcess();
-            // This flag is set only by ConfirmFifthOption, after its dialog returns OK.
+            // This flag is set only by ConfirmAnimatedColorOne, after its dialog returns OK.
             if (this.animatedColorOnePicked)
             {
                 this.buttonAnimatedColorOne.BackColor = this.animatedColorDialogOne.Color;
@@ -86,14 +86,14 @@ public partial class MainForm : System.Windows.Forms.Form
         }
     }
 
-    private void PushColorToProcessB(object sender, System.EventArgs e)
+    private void PushAnimatedColorTwo(object sender, System.EventArgs e)
     {
         Process[] processesByName = Process.GetProcessesByName("LFS");
         if (processesByName.Length != 0)
         {
             this.memoryHelper.TargetProcess = processesByName[0];
             this.memoryHelper.OpenProcess();
-            // This flag is set only by ConfirmSixthOption, after its dialog returns OK.
+            // This flag is set only by ConfirmAnimatedColorTwo, after its dialog returns OK.
             if (this.animatedColorTwoPicked)
             {
                 this.buttonAnimatedColorTwo.BackColor = this.animatedColorDialogTwo.Color;
@@ -104,14 +104,14 @@ public partial class MainForm : System.Windows.Forms.Form
         }
     }
 
-    private void PushColorToProcessC(object sender, System.EventArgs e)
+    private void PushAnimatedColorThree(object sender, System.EventArgs e)
     {
         Process[] processesByName = Process.GetProcessesByName("LFS");
         if (processesByName.Length != 0)
         {
             this.memoryHelper.TargetProcess = processesByName[0];
             this.memoryHelper.OpenProcess();
-            // This flag is set only by ConfirmSeventhOption, after its dialog returns OK.
+            // This flag is set only by ConfirmAnimatedColorThree, after its dialog returns OK.
             if (this.animatedColorThreePicked)
             {
                 this.buttonAnimatedColorThree.BackColor = this.animatedColorDialogThree.Color;
@@ -122,14 +122,14 @@ public partial class MainForm : System.Windows.Forms.Form
         }
     }
 
-    private void PushColorToProcessD(object sender, System.EventArgs e)
+    private void PushAnimatedColorFour(object sender, System.EventArgs e)
     {
         Process[] processesByName = Process.GetProcessesByName("LFS");
         if (processesByName.Length != 0)
         {
             this.memoryHelper.TargetProcess = processesByName[0];
             this.memoryHelper.OpenProcess();
-            // This flag is set only by ConfirmEighthOption, after its dialog returns OK.
+            // This flag is set only by ConfirmAnimatedColorFour, after its dialog returns OK.
             if (this.animatedColorFourPicked)
             {
                 this.buttonAnimatedColorFour.BackColor = this.animatedColorDialogFour.Color;
@@ -140,7 +140,7 @@ public partial class MainForm : System.Windows.Forms.Form
         }
     }
 
-    private void ConfirmFifthOption(object sender, System.EventArgs e)
+    private void ConfirmAnimatedColorOne(object sender, System.EventArgs e)
     {
         if (this.animatedColorDialogOne.ShowDialog() == DialogResult.OK)
         {
@@ -148,7 +148,7 @@ public partial class MainForm : System.Windows.Forms.Form
         }
     }
 
-    private void ConfirmSixthOption(object sender, System.EventArgs e)
+    private void ConfirmAnimatedColorTwo(object sender, System.EventArgs e)
     {
         if (this.animatedColorDialogTwo.ShowDialog() == DialogResult.OK)
         {
@@ -156,7 +156,7 @@ public partial class MainForm : System.Windows.Forms.Form
         }
     }
 
-    private void ConfirmSeventhOption(object sender, System.EventArgs e)
+    private void ConfirmAnimatedColorThree(object sender, System.EventArgs e)
     {
         if (this.animatedColorDialogThree.ShowDialog() == DialogResult.OK)
         {
@@ -164,7 +164,7 @@ public partial class MainForm : System.Windows.Forms.Form
         }
     }
 
-    private void ConfirmEighthOption(object sender, System.EventArgs e)
+    private void ConfirmAnimatedColorFour(object sender, System.EventArgs e)
     {
         if (this.animatedColorDialogFour.ShowDialog() == DialogResult.OK)
         {
@@ -172,7 +172,7 @@ public partial class MainForm : System.Windows.Forms.Form
         }
     }
 
-    private void ConfirmNinthOption(object sender, System.EventArgs e)
+    private void ConfirmRearSideColor(object sender, System.EventArgs e)
     {
         if (this.rearSideColorDialog.ShowDialog() == DialogResult.OK)
         {
@@ -180,7 +180,7 @@ public partial class MainForm : System.Windows.Forms.Form
         }
     }
 
-    private void ConfirmTenthOption(object sender, System.EventArgs e)
+    private void ConfirmTiresDecalsColor(object sender, System.EventArgs e)
     {
         if (this.tiresDecalsColorDialog.ShowDialog() == DialogResult.OK)
         {
