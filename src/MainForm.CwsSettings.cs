@@ -18,7 +18,7 @@ public partial class MainForm : Form {
             memoryHelper.TargetProcess = LFS[0];
             memoryHelper.OpenProcess();
 
-            // This flag is set only by MarkAnimatedColorFourAccepted, which shows animatedColorDialogFour.
+            // This flag is set once animatedColorDialogFour returns OK.
             if (animatedColorFourPicked) {
                 buttonAnimatedColorFour.BackColor = animatedColorDialogFour.Color;
                 Color SkinColor = animatedColorDialogFour.Color;

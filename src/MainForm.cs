@@ -73,7 +73,7 @@ public partial class MainForm : System.Windows.Forms.Form
         {
             this.memoryHelper.TargetProcess = processesByName[0];
             this.memoryHelper.OpenProcess();
-            // This flag is set only by ConfirmAnimatedColorOne, after its dialog returns OK.
+            // This flag is set once animatedColorDialogOne returns OK.
             if (this.animatedColorOnePicked)
             {
                 this.buttonAnimatedColorOne.BackColor = this.animatedColorDialogOne.Color;
@@ -93,7 +93,7 @@ public partial class MainForm : System.Windows.Forms.Form
         {
             this.memoryHelper.TargetProcess = processesByName[0];
             this.memoryHelper.OpenProcess();
-            // This flag is set only by ConfirmAnimatedColorTwo, after its dialog returns OK.
+            // This flag is set once animatedColorDialogTwo returns OK.
             if (this.animatedColorTwoPicked)
             {
                 this.buttonAnimatedColorTwo.BackColor = this.animatedColorDialogTwo.Color;
@@ -111,7 +111,7 @@ public partial class MainForm : System.Windows.Forms.Form
         {
             this.memoryHelper.TargetProcess = processesByName[0];
             this.memoryHelper.OpenProcess();
-            // This flag is set only by ConfirmAnimatedColorThree, after its dialog returns OK.
+            // This flag is set once animatedColorDialogThree returns OK.
             if (this.animatedColorThreePicked)
             {
                 this.buttonAnimatedColorThree.BackColor = this.animatedColorDialogThree.Color;
@@ -129,7 +129,7 @@ public partial class MainForm : System.Windows.Forms.Form
         {
             this.memoryHelper.TargetProcess = processesByName[0];
             this.memoryHelper.OpenProcess();
-            // This flag is set only by ConfirmAnimatedColorFour, after its dialog returns OK.
+            // This flag is set once animatedColorDialogFour returns OK.
             if (this.animatedColorFourPicked)
             {
                 this.buttonAnimatedColorFour.BackColor = this.animatedColorDialogFour.Color;
