@@ -1,10 +1,7 @@
 using System;
-using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
-using System.Globalization;
-using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
 using System.IO;
